@@ -554,8 +554,10 @@ namespace HDLVisualizer
 
 		private void visualizeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// This works on the shared static module, port and signal lists and does not fill them
-			// itself.
+			// The shared static module, port and signal lists are filled afresh from the selected
+			// xHDL tab's file.
+			if (SourceFiles.SelectedTab.Text.IndexOf(".xhdl") != -1)
+				XHDLReader.Read(XDocument.Load(SourceFiles.SelectedTab.Name), ModulesList, PortsList, SignalsList);
 			Generator.SetModulesPosition(ref ModulesList);
 			Generator.SetPortsPostion(ref ModulesList);
 			Initializator.VisualizeModules(ref ModulesList);
