@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
+#if false // Antlr3.Runtime 3.5.1 has no Antlr.Runtime.Collections, and nothing here uses Stack
 using Stack = Antlr.Runtime.Collections.StackList;
+#endif
 using Antlr.Runtime;
 using IEnumerable = System.Collections.IEnumerable;
 using Hashtable = System.Collections.Hashtable;

@@ -19,11 +19,11 @@ namespace Antlr.Vhdl
         public const int ROR = 103;
         public const int MOD = 86;
         /// <summary>
-        /// LETTER, EXTENDED_DIGIT, INTEGER, EXPONENT, BASED_INTEGER and CR lie in the 210-215 block
+        /// LETTER, EXTENDED_DIGIT, INTEGER, EXPONENT, BASED_INTEGER and CR lie in the 390-395 block
         /// after the visible punctuation, so helper fragments and real tokens share one range and
         /// must not collide.
         /// </summary>
-        public const int LETTER = 215;
+        public const int LETTER = 395;
         public const int NOR = 79;
         public const int POSTPONED = 16;
         public const int NOT = 63;
@@ -33,35 +33,35 @@ namespace Antlr.Vhdl
         /// </summary>
         public const int EOF = -1;
         public const int ROL = 102;
-        public const int BASED_LITERAL = 171;
+        public const int BASED_LITERAL = 351;
         public const int TYPE = 50;
-        public const int LBRACKET = 200;
+        public const int LBRACKET = 380;
         /// <summary>
         /// The T_ types (114 through 169) are never produced from source text; they label tree
         /// nodes the parser builds, and they sit in the same number space, so a new keyword must
         /// not reuse one of their values.
         /// </summary>
         public const int T_library_unit = 117;
-        public const int RPAREN = 174;
-        public const int STRING_LITERAL = 182;
+        public const int RPAREN = 354;
+        public const int STRING_LITERAL = 362;
         public const int LOOP = 82;
         public const int BEGIN = 13;
         public const int T_discrete_range = 160;
         public const int RETURN = 10;
         public const int TRANSPORT = 39;
         public const int IMPURE = 111;
-        public const int APOSTROPHE = 194;
-        public const int EQ = 195;
+        public const int APOSTROPHE = 374;
+        public const int EQ = 375;
         public const int REGISTER = 104;
         public const int T_instantiation_list = 143;
         public const int SHARED = 26;
-        public const int GE = 199;
+        public const int GE = 379;
         public const int T_constraint = 131;
         public const int T_actual_part = 150;
         public const int GUARDED = 89;
         public const int T_range = 161;
         public const int ELSE = 36;
-        public const int CHARACTER_LITERAL = 181;
+        public const int CHARACTER_LITERAL = 361;
         public const int BUS = 72;
         public const int WAIT = 97;
         public const int FILE = 56;
@@ -70,17 +70,17 @@ namespace Antlr.Vhdl
         public const int ABS = 62;
         public const int GROUP = 28;
         public const int OUT = 71;
-        public const int LOWERTHAN = 197;
-        public const int DBLQUOTE = 207;
-        public const int EXTENDED_DIGIT = 214;
+        public const int LOWERTHAN = 377;
+        public const int DBLQUOTE = 387;
+        public const int EXTENDED_DIGIT = 394;
         public const int ALIAS = 8;
         public const int T_entity_header = 121;
         public const int CONSTANT = 38;
         public const int ELSIF = 69;
         public const int END = 14;
-        public const int DECIMAL_LITERAL = 170;
+        public const int DECIMAL_LITERAL = 350;
         public const int REPORT = 20;
-        public const int DOUBLESTAR = 187;
+        public const int DOUBLESTAR = 367;
         public const int T_configuration_specification = 141;
         public const int T_entityname = 136;
         public const int LIBRARY = 74;
@@ -88,11 +88,11 @@ namespace Antlr.Vhdl
         public const int ARCHITECTURE = 4;
         public const int T_formal_part = 149;
         /// <summary>
-        /// Punctuation and operator types fill 172 through 209, after the literal types starting at
-        /// 170; keywords occupy 4 through 113, which keeps a simple range test possible for telling
+        /// Punctuation and operator types fill 352 through 389, after the literal types starting at
+        /// 350; keywords occupy 4 through 113, which keeps a simple range test possible for telling
         /// keywords from other tokens.
         /// </summary>
-        public const int LPAREN = 173;
+        public const int LPAREN = 353;
         public const int RANGETOK = 23;
         public const int T_entity_declaration = 120;
         public const int ENTITY = 46;
@@ -105,43 +105,43 @@ namespace Antlr.Vhdl
         public const int T_generic_clause = 164;
         public const int SIGNAL = 52;
         public const int ACCESS = 5;
-        public const int PLUS = 175;
+        public const int PLUS = 355;
         public const int T_instantiated_unit = 156;
         public const int T_interface_signal_declaration = 127;
         public const int T_simple_expression = 163;
         public const int T_generate_statement = 158;
-        public const int INTEGER = 211;
+        public const int INTEGER = 391;
         public const int T_association_list = 147;
         public const int TO = 42;
         public const int T_architecture_statement_part = 152;
         public const int DISCONNECT = 44;
-        public const int AMPERSAND = 177;
+        public const int AMPERSAND = 357;
         public const int T_condition = 162;
         public const int PORT = 91;
-        public const int MINUS = 176;
+        public const int MINUS = 356;
         /// <summary>
-        /// Tokens (216) is one past the highest real token type, LETTER (215), and numbers the
+        /// Tokens (396) is one past the highest real token type, LETTER (395), and numbers the
         /// lexer's top-level dispatch rule rather than a token the parser ever sees.
         /// </summary>
-        public const int Tokens = 216;
-        public const int SEMI = 180;
+        public const int Tokens = 396;
+        public const int SEMI = 360;
         public const int T_identifier = 129;
         public const int SUBNATURE = 58;
         public const int T_component_declaration = 140;
-        public const int COLON = 179;
+        public const int COLON = 359;
         public const int WHEN = 31;
         public const int ACROSS = 6;
         public const int T_signal_declaration = 139;
         public const int BLOCK = 15;
-        public const int ARROW = 183;
-        public const int DIV = 192;
+        public const int ARROW = 363;
+        public const int DIV = 372;
         public const int PROCESS = 17;
-        public const int CR = 213;
+        public const int CR = 393;
         public const int UNAFFECTED = 112;
         public const int T_interface_list = 124;
-        public const int BASIC_IDENTIFIER = 188;
+        public const int BASIC_IDENTIFIER = 368;
         public const int T_block_declarative_item = 138;
-        public const int EXPONENT = 212;
+        public const int EXPONENT = 392;
         public const int NAND = 78;
         public const int WHILE = 73;
         public const int GENERIC = 66;
@@ -155,9 +155,9 @@ namespace Antlr.Vhdl
         public const int QUANTITY = 29;
         public const int T_waveform = 168;
         public const int UNITS = 55;
-        public const int OTHER_SPECIAL_CHARACTER = 208;
+        public const int OTHER_SPECIAL_CHARACTER = 388;
         public const int DOWNTO = 43;
-        public const int BASED_INTEGER = 210;
+        public const int BASED_INTEGER = 390;
         public const int T_port_map_aspect = 151;
         public const int T_subtype_indication = 130;
         public const int T_component_instantiation_statement = 154;
@@ -165,12 +165,12 @@ namespace Antlr.Vhdl
         public const int BODY = 90;
         public const int GENERATE = 64;
         public const int LINKAGE = 85;
-        public const int COMMENT = 206;
+        public const int COMMENT = 386;
         public const int SELECT = 95;
         public const int SPECTRUM = 106;
         public const int ARRAY = 19;
         public const int T_design_unit = 115;
-        public const int GREATERTHAN = 198;
+        public const int GREATERTHAN = 378;
         public const int EXIT = 61;
         public const int TOLERANCE = 109;
         public const int T_generation_scheme = 157;
@@ -183,19 +183,19 @@ namespace Antlr.Vhdl
         public const int ON = 96;
         public const int T_entity_aspect = 145;
         public const int OF = 12;
-        public const int MUL = 191;
+        public const int MUL = 371;
         public const int ASSERT = 18;
         public const int VARIABLE = 27;
         public const int T_interface_declaration = 126;
         public const int UNTIL = 35;
-        public const int EXTENDED_IDENTIFIER = 189;
+        public const int EXTENDED_IDENTIFIER = 369;
         public const int OR = 77;
         public const int T_port_list = 123;
         public const int USE = 24;
-        public const int BACKSLASH = 209;
+        public const int BACKSLASH = 389;
         public const int OTHERS = 33;
         public const int T_association_element = 148;
-        public const int VARASGN = 172;
+        public const int VARASGN = 352;
         /// <summary>
         /// The keyword token is named NULLTOK, and "range" maps to RANGETOK, so their names do not
         /// clash with other identifiers in the generated C#.
@@ -210,20 +210,20 @@ namespace Antlr.Vhdl
         public const int SLL = 98;
         public const int T_architecture_declarative_part = 137;
         public const int AND = 76;
-        public const int SPACE = 204;
-        public const int BIT_STRING_LITERAL = 190;
+        public const int SPACE = 384;
+        public const int BIT_STRING_LITERAL = 370;
         public const int IF = 65;
         public const int T_waveform_element = 169;
         public const int PURE = 110;
-        public const int BOX = 186;
+        public const int BOX = 366;
         public const int T_port_clause = 122;
         public const int IN = 70;
-        public const int COMMA = 178;
+        public const int COMMA = 358;
         public const int IS = 9;
         public const int ALL = 60;
         public const int NEXT = 88;
-        public const int RBRACKET = 201;
-        public const int DOT = 193;
+        public const int RBRACKET = 381;
+        public const int DOT = 373;
         public const int COMPONENT = 34;
         public const int WITH = 94;
         public const int NATURE = 57;
@@ -236,7 +236,7 @@ namespace Antlr.Vhdl
         /// COMMENT, SPACE, TAB and NEWLINE still need types even when they are kept off the
         /// parser's channel, since every token the lexer emits carries a type.
         /// </summary>
-        public const int TAB = 203;
+        public const int TAB = 383;
         public const int REFERENCE = 113;
         public const int BUFFER = 84;
         public const int LITERAL = 54;
@@ -246,17 +246,17 @@ namespace Antlr.Vhdl
         public const int T_conditional_waveforms = 167;
         public const int OPEN = 7;
         public const int T_secondary_unit = 119;
-        public const int NEQ = 196;
-        public const int NEWLINE = 205;
+        public const int NEQ = 376;
+        public const int NEWLINE = 385;
         public const int LABEL = 53;
         public const int T_primary_unit = 118;
         public const int MAP = 67;
-        public const int ASSIGN = 202;
+        public const int ASSIGN = 382;
         public const int THROUGH = 93;
         public const int T_binding_indication = 144;
         public const int NOISE = 107;
-        public const int LE = 185;
-        public const int BAR = 184;
+        public const int LE = 365;
+        public const int BAR = 364;
 
         /// <summary>
         /// dfa20 decides, from lookahead characters, which token rule to enter next; it is what
