@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Antlr.Runtime.Tree;
 using Antlr.Runtime;
+using AntlrVerilogParser;
 using System.Drawing;
 
 namespace VerilogToXML

@@ -75,6 +75,7 @@ namespace VerilogToXML
 		}
 	}
 
+#if false
 	enum NetType{
 		NULL,
 		wire,
@@ -87,6 +88,7 @@ namespace VerilogToXML
 		trior,
 		trireg
 		}
+#endif
 
 	enum AssignMethod{
 		wire,
