@@ -62,7 +62,7 @@ namespace VerilogToXML
 
             // Any other subscript form is stepped over without recording a range.
             if (tree.GetChild(index).Type == VerilogParser.DOWNTO)
-                do { } while (tree.GetChild(index++).Type == VerilogParser.R_SQUARE);
+                do { } while (tree.GetChild(index++).Type != VerilogParser.R_SQUARE);
 
             return index;
         }
@@ -127,7 +127,7 @@ namespace VerilogToXML
                else if (tree.GetChild(index + 4).Type == VerilogParser.DOWNTO && 
                    tree.GetChild(index + 5).Type == VerilogParser.NUMBER && 
                    tree.GetChild(index + 6).Type == VerilogParser.R_SQUARE && 
-                   Convert.ToInt32(tree.GetChild(index + 5).Text) <= tmpPortConnection.NetBitList.Capacity) 
+                   Convert.ToInt32(tree.GetChild(index + 5).Text) < tmpPortConnection.NetBitList.Capacity) 
                {
                    tmpPortConnection.NetBitList[Convert.ToInt32(tree.GetChild(index + 5).Text)] = true;
                    tmpPortConnection.PortBitList[0] = true;
@@ -300,7 +300,7 @@ namespace VerilogToXML
                 if (tree.GetChild(index).Type == VerilogParser.POINT)
                     return ParseNamedMapping(tree, index);
                 // some kind of array without subscript. Not legal verilog it have to be subset or subvector
-                else if (tree.GetChild(index).Type == VerilogParser.ID || tree.GetChild(index).Type == OTHER_ID)
+                else if (tree.GetChild(index).Type == VerilogParser.ID || tree.GetChild(index).Type == OTHER_ID || tree.GetChild(index).Type == VerilogParser.L_CURVE)
                     return ParseImplicitMapping(tree, index, order);
                 // if it's constant (like a "0" or "1")
                 else if (tree.GetChild(index).Type == VerilogParser.NUMBER)

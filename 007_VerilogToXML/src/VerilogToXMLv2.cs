@@ -512,7 +512,7 @@ namespace VerilogToXML
             proc.StartInfo.UseShellExecute = false;
             proc.StartInfo.FileName = iverilog_path;
             proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
-            proc.StartInfo.Arguments = file;
+            proc.StartInfo.Arguments = "\"" + file + "\"";
             proc.StartInfo.RedirectStandardError = true;
 
             proc.Start();
