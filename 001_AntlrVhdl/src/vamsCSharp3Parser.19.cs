@@ -6,6 +6,7 @@ using IToken = Antlr.Runtime.IToken;
 /** Actual parser for VHDL gramar. */
 public partial class vamsCSharp3Parser : Parser 
 {
+#if false // stands twice: 006 vamsCSharp3Parser.52.cs builds these three rules
     public vamsCSharp3Parser.unconstrained_array_definition_return unconstrained_array_definition()
     {   
         vamsCSharp3Parser.unconstrained_array_definition_return retval = new vamsCSharp3Parser.unconstrained_array_definition_return();
@@ -488,6 +489,7 @@ public partial class vamsCSharp3Parser : Parser
         }
         return retval;
     }
+#endif
 
     /// <summary>
     /// Parses "[label:] target := expression ;" into a T_variable_assignment_statement node whose

@@ -993,6 +993,7 @@ namespace Antlr.Vhdl {
 			}
 		}
 
+#if false // 3.1-style wrappers, not called; the build's synpredN() wrappers are in 006 vamsCSharp3Parser.Synpreds.cs
 		// $ANTLR start synpred32_vamsCSharp3
 		public bool synpred32_vamsCSharp3() {
 			// Runs the fragment as a trial parse and reports only whether it matched. Raising
@@ -1415,6 +1416,7 @@ namespace Antlr.Vhdl {
 			return success;
 		}
 		// $ANTLR end synpred377_vamsCSharp3
+#endif
 
 	}
 }

@@ -14,18 +14,28 @@ using RewriteEarlyExitException = Antlr.Runtime.Tree.RewriteEarlyExitException;
 public partial class vamsCSharp3Parser : Parser {
     public const int PORT = 91;
     public const int T_choices = 199;
+#if false // stands twice with the same value
     public const int SEMI = 360;
+#endif
     public const int COLON = 359;
     public const int GENERIC = 66;
     public const int T_component_instantiation_statement = 154;
+#if false // stands twice with the same value
     public const int EXTENDED_IDENTIFIER = 369;
+#endif
     public const int T_component_specification = 142;
+#if false // stands twice with the same value
     public const int IS = 9;
+#endif
     public const int BAR = 364;
+#if false // stands twice with the same value
     public const int END = 14;
+#endif
     public const int T_component_configuration = 200;
     public const int T_component_declaration = 140;
+#if false // stands twice with the same value
     public const int BASIC_IDENTIFIER = 368;
+#endif
     public const int FOR = 25;
     public const int COMPONENT = 34;
     /// <summary>
@@ -62,11 +72,13 @@ public partial class vamsCSharp3Parser : Parser {
     public static readonly BitSet FOLLOW_COLON_in_component_specification4567 = new BitSet(new ulong[]{0x0000002000068010UL});
     public static readonly BitSet FOLLOW_name_in_component_specification4569 = new BitSet(new ulong[]{0x0000000000000002UL});
 
+#if false // stands twice: the initialised adaptor is in vamsCSharp3Parser.cs
     /// <summary>
     /// The adaptor creates and links every tree node in this parser. It must be set before any rule
     /// runs, because all of the rewrite streams and node constructors go through it.
     /// </summary>
     protected ITreeAdaptor adaptor;
+#endif
 
     /// <summary>
     /// Parses choice ( BAR choice )* and rewrites it to ^(T_choices choice+). At least one choice

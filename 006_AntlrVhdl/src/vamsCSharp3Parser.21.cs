@@ -3,7 +3,9 @@ namespace Antlr.Vhdl
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
+#if false // Antlr.Runtime.Collections is not in Antlr3.Runtime 3.5.1; Stack is unused
 using Stack 		= Antlr.Runtime.Collections.StackList;
+#endif
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;

@@ -1,7 +1,9 @@
 namespace Antlr.Vhdl {
 	using System.IO;
 	using Antlr.Runtime;
+#if false // Antlr.Runtime.Collections is not in Antlr3.Runtime 3.5.1; Stack is unused
 	using Stack = Antlr.Runtime.Collections.StackList;
+#endif
 	using IList = System.Collections.IList;
 	using ArrayList = System.Collections.ArrayList;
 	using Antlr.Runtime.Tree;
@@ -10,10 +12,14 @@ public partial class vamsCSharp3Parser : Parser {
     public const int T_instantiation_list=143;
     public const int RANGETOK=23;
     public const int T_signal_declaration=139;
+#if false // stands twice with the same value
     public const int OTHERS=33;
+#endif
     public const int COMMA=358;
     public const int T_index_subtype_definition=256;
+#if false // stands twice with the same value
     public const int NOT=63;
+#endif
     public const int T_configuration_specification=141;
     public const int T_entityname=136;
     public const int LPAREN=353;
@@ -23,7 +29,9 @@ public partial class vamsCSharp3Parser : Parser {
     public const int CONFIGURATION=37;
     public const int BOX=366;
     public const int ALL=60;
+#if false // stands twice with the same value
     public const int COMPONENT=34;
+#endif
 	public static readonly BitSet FOLLOW_discrete_range_in_index_specification7900;
 	public static readonly BitSet FOLLOW_expression_in_index_specification7914;
 	public static readonly BitSet FOLLOW_name_in_index_subtype_definition7935;
@@ -44,7 +52,9 @@ public partial class vamsCSharp3Parser : Parser {
 	public static readonly BitSet FOLLOW_OTHERS_in_instantiation_list8065;
 	public static readonly BitSet FOLLOW_ALL_in_instantiation_list8079;
 
+#if false // stands twice: the initialised adaptor is in vamsCSharp3Parser.cs
 	protected ITreeAdaptor adaptor;
+#endif
 
 	/// <summary>
 	/// Parses an index specification, trying discrete_range first and falling back to expression,

@@ -44,7 +44,7 @@ namespace Antlr.Vhdl {
                     // Trees are built only when not backtracking. Speculative parses must leave no
                     // nodes behind, because they may be discarded.
                     if (this.backtracking == 0)
-                        adaptor.AddChild(root_0, ((Antlr.Runtime.RuleReturnScope)shift_expression230).Tree);
+                        adaptor.AddChild(root_0, ((Antlr.Runtime.IAstRuleReturnScope)shift_expression230).Tree);
                     // vamsCSharp3.g:1539:8: ( relational_operator shift_expression )?
                     int alt213 = 2;
                     // The optional comparison is taken only when an operator token is next and the
@@ -115,14 +115,14 @@ namespace Antlr.Vhdl {
                                 // child list. Child order is therefore left operand, operator,
                                 // right operand.
                                 if (this.backtracking == 0)
-                                    adaptor.AddChild(root_0, ((Antlr.Runtime.RuleReturnScope)relational_operator231).Tree);
+                                    adaptor.AddChild(root_0, ((Antlr.Runtime.IAstRuleReturnScope)relational_operator231).Tree);
                                 this.PushFollow(FOLLOW_shift_expression_in_relation11656);
                                 shift_expression232 = shift_expression();
                                 this.followingStackPointer_--;
                                 if (this.failed)
                                     return retval;
                                 if (this.backtracking == 0)
-                                    adaptor.AddChild(root_0, ((Antlr.Runtime.RuleReturnScope)shift_expression232).Tree);
+                                    adaptor.AddChild(root_0, ((Antlr.Runtime.IAstRuleReturnScope)shift_expression232).Tree);
 
                             }
                             break;
@@ -570,7 +570,7 @@ namespace Antlr.Vhdl {
                                 if (this.failed)
                                     return retval;
                                 if (this.backtracking == 0)
-                                    stream_label_colon.Add(((Antlr.Runtime.RuleReturnScope)label_colon418).Tree);
+                                    stream_label_colon.Add(((Antlr.Runtime.IAstRuleReturnScope)label_colon418).Tree);
 
                             }
                             break;
@@ -590,7 +590,7 @@ namespace Antlr.Vhdl {
                     if (this.failed)
                         return retval;
                     if (this.backtracking == 0)
-                        stream_expression.Add(((Antlr.Runtime.RuleReturnScope)expression420).Tree);
+                        stream_expression.Add(((Antlr.Runtime.IAstRuleReturnScope)expression420).Tree);
                     // vamsCSharp3.g:1931:30: ( SEVERITY expression )?
                     int alt250 = 2;
                     int LA250_1 = this.input.LA(1);
@@ -617,7 +617,7 @@ namespace Antlr.Vhdl {
                                 if (this.failed)
                                     return retval;
                                 if (this.backtracking == 0)
-                                    stream_expression.Add(((Antlr.Runtime.RuleReturnScope)expression422).Tree);
+                                    stream_expression.Add(((Antlr.Runtime.IAstRuleReturnScope)expression422).Tree);
 
                             }
                             break;
@@ -741,7 +741,7 @@ namespace Antlr.Vhdl {
                                 if (this.failed)
                                     return retval;
                                 if (this.backtracking == 0)
-                                    stream_label_colon.Add(((Antlr.Runtime.RuleReturnScope)label_colon491).Tree);
+                                    stream_label_colon.Add(((Antlr.Runtime.IAstRuleReturnScope)label_colon491).Tree);
 
                             }
                             break;
@@ -775,7 +775,7 @@ namespace Antlr.Vhdl {
                                 if (this.failed)
                                     return retval;
                                 if (this.backtracking == 0)
-                                    stream_expression.Add(((Antlr.Runtime.RuleReturnScope)expression493).Tree);
+                                    stream_expression.Add(((Antlr.Runtime.IAstRuleReturnScope)expression493).Tree);
 
                             }
                             break;
@@ -892,7 +892,7 @@ namespace Antlr.Vhdl {
                     if (this.failed)
                         return retval;
                     if (this.backtracking == 0)
-                        stream_name.Add(((Antlr.Runtime.RuleReturnScope)name495).Tree);
+                        stream_name.Add(((Antlr.Runtime.IAstRuleReturnScope)name495).Tree);
                     ACROSS496 = this.input.LT(1);
                     this.Match(this.input, ACROSS, FOLLOW_ACROSS_in_scalar_nature_definition11853);
                     if (this.failed)
@@ -906,7 +906,7 @@ namespace Antlr.Vhdl {
                     if (this.failed)
                         return retval;
                     if (this.backtracking == 0)
-                        stream_name.Add(((Antlr.Runtime.RuleReturnScope)name497).Tree);
+                        stream_name.Add(((Antlr.Runtime.IAstRuleReturnScope)name497).Tree);
                     THROUGH498 = this.input.LT(1);
                     this.Match(this.input, THROUGH, FOLLOW_THROUGH_in_scalar_nature_definition11857);
                     if (this.failed)
@@ -920,7 +920,7 @@ namespace Antlr.Vhdl {
                     if (this.failed)
                         return retval;
                     if (this.backtracking == 0)
-                        stream_name.Add(((Antlr.Runtime.RuleReturnScope)name499).Tree);
+                        stream_name.Add(((Antlr.Runtime.IAstRuleReturnScope)name499).Tree);
                     REFERENCE500 = this.input.LT(1);
                     this.Match(this.input, REFERENCE, FOLLOW_REFERENCE_in_scalar_nature_definition11861);
                     if (this.failed)

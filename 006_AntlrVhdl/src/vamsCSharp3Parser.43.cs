@@ -4,7 +4,9 @@ using System.Collections;
 
 using Antlr.Runtime;
 using Hashtable			= System.Collections.Hashtable;
+#if false // Antlr.Runtime.Collections is not in Antlr3.Runtime 3.5.1; Stack is unused
 using Stack				= Antlr.Runtime.Collections.StackList;
+#endif
 using IList				= System.Collections.IList;
 using ArrayList			= System.Collections.ArrayList;
 

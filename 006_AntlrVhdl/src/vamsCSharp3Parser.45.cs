@@ -3,7 +3,9 @@ namespace Antlr.Vhdl
 using System.Collections;
 using System.Collections.Generic;
 using Antlr.Runtime;
+#if false // Antlr.Runtime.Collections is not in Antlr3.Runtime 3.5.1; Stack is unused
 using Stack = Antlr.Runtime.Collections.StackList;
+#endif
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable		= System.Collections.Hashtable;
@@ -558,7 +560,7 @@ public partial class vamsCSharp3Parser : Parser {
 
 
             	    }
-            	    else if ( (LA71_0 == CONCAT) )
+            	    else if ( (LA71_0 == AMPERSAND) )
             	    {
             	        int LA71_5 = input.LA(2);
 

@@ -187,7 +187,7 @@ namespace Antlr.Vhdl{
     	    	if ( backtracking == 0 ) 
     	    	{
     	    	retval.tree = root_0;
-    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? ((Antlr.Runtime.ParserRuleReturnScope)retval).Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? ((Antlr.Runtime.IAstRuleReturnScope)retval).Tree : null);
     	    	
     	    	// The result is a single root node, T_simultaneous_case_statement. Its children
     	    	// are an optional label, the selector expression and every alternative, in source
@@ -478,7 +478,7 @@ namespace Antlr.Vhdl{
     	        if ( backtracking == 0 ) 
     	        {
     	        retval.tree = root_0;
-    	        RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? ((Antlr.Runtime.ParserRuleReturnScope)retval).Tree : null);
+    	        RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? ((Antlr.Runtime.IAstRuleReturnScope)retval).Tree : null);
     	        
     	        // The tree has the form T_simultaneous_if_statement, optional label, condition,
     	        // part, then (ELSIF, condition, part) repeated, then optional (ELSE, part). ELSIF
@@ -719,7 +719,7 @@ namespace Antlr.Vhdl{
     	    	if ( backtracking == 0 ) 
     	    	{
     	    	retval.tree = root_0;
-    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? ((Antlr.Runtime.ParserRuleReturnScope)retval).Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "token retval", retval!=null ? ((Antlr.Runtime.IAstRuleReturnScope)retval).Tree : null);
     	    	
     	    	// The tree has the form T_simultaneous_procedural_statement, optional label,
     	    	// declarative part, statement part. The PROCEDURAL, IS, BEGIN, END tokens and the

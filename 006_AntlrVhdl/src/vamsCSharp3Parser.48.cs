@@ -7,9 +7,11 @@ using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.Generic.List<object>;
 using Map  			= System.Collections.IDictionary;
 using HashMap 		= System.Collections.Generic.Dictionary<object, object>;
+#if false // not in Antlr3.Runtime 3.5.1; unused
 using SemanticException = Antlr.Runtime.Misc.SemanticException;
+#endif
 
-using Antlr.Runtime.Tree;using AntlrConsole.Vhdl;
+using Antlr.Runtime.Tree;
 namespace  Antlr.Vhdl 
 {
 public partial class vamsCSharp3Parser : Parser 

@@ -6,7 +6,9 @@ using System.Linq;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
+#if false // Antlr.Runtime.Collections is not in Antlr3.Runtime 3.5.1; Stack is unused
 using Stack 		= Antlr.Runtime.Collections.StackList;
+#endif
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -16,10 +18,16 @@ public partial class vamsCSharp3Parser : Parser {
 	public const int CONSTANT = 38;
 	public const int QUANTITY = 29;
 	public const int T_entity_aspect = 145;
+#if false // stands twice with the same value
 	public const int EXTENDED_IDENTIFIER = 369;
+#endif
 	public const int TERMINAL = 59;
+#if false // stands twice with the same value
 	public const int SIGNAL = 52;
+#endif
+#if false // stands twice with the same value
 	public const int BASIC_IDENTIFIER = 368;
+#endif
 	public const int VARIABLE = 27;
 		/// <summary>
 		/// Chooses among the predicted alternatives of decision 145 for a DFA state that needs

@@ -5,7 +5,9 @@ using System.Collections.Generic;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
+#if false // Antlr.Runtime.Collections is not in Antlr3.Runtime 3.5.1; Stack is unused
 using Stack 		= Antlr.Runtime.Collections.StackList;
+#endif
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -105,6 +107,7 @@ public partial class vamsCSharp3Parser : Parser
         }
     };
 
+#if false // stands twice: the copy beside the rules builds
     public class aggregate_return : ParserRuleReturnScope
     {
         internal object tree;
@@ -154,6 +157,7 @@ public partial class vamsCSharp3Parser : Parser
             get { return tree; }
         }
     };
+#endif
 
     /// <summary>
     /// architecture_body_return and its _declarative_part, _statement and _statement_part siblings
@@ -186,6 +190,7 @@ public partial class vamsCSharp3Parser : Parser
         }
     };
 
+#if false // stands twice: the copy beside the rules builds
     public class architecture_statement_part_return : ParserRuleReturnScope
     {
         internal object tree;
@@ -252,6 +257,7 @@ public partial class vamsCSharp3Parser : Parser
             get { return tree; }
         }
     };
+#endif
 
     public class attribute_declaration_return : ParserRuleReturnScope
     {
@@ -415,6 +421,7 @@ public partial class vamsCSharp3Parser : Parser
         }
     };
 
+#if false // stands twice: the copy beside the rules builds
     public class case_statement_return : ParserRuleReturnScope
     {
         internal object tree;
@@ -445,6 +452,7 @@ public partial class vamsCSharp3Parser : Parser
             get { return tree; }
         }
     };
+#endif
 
     public class choices_return : ParserRuleReturnScope
     {
@@ -599,6 +607,7 @@ public partial class vamsCSharp3Parser : Parser
         }
     };
 
+#if false // stands twice: the copy beside the rules builds
     public class configuration_declaration_return : ParserRuleReturnScope
     {
         internal object tree;
@@ -634,6 +643,7 @@ public partial class vamsCSharp3Parser : Parser
             get { return tree; }
         }
     };
+#endif
 
     public class configuration_specification_return : ParserRuleReturnScope
     {
@@ -657,6 +667,7 @@ public partial class vamsCSharp3Parser : Parser
         }
     };
 
+#if false // stands twice: the copy beside the rules builds
     public class constrained_array_definition_return : ParserRuleReturnScope
     {
         internal object tree;
@@ -710,6 +721,7 @@ public partial class vamsCSharp3Parser : Parser
             get { return tree; }
         }
     };
+#endif
 
     /// <summary>
     /// As with every holder here, the tree a caller reads from design_file_return is whatever the
@@ -926,6 +938,7 @@ public partial class vamsCSharp3Parser : Parser
         }
     };
 
+#if false // stands twice: the copy beside the rules builds
     public class entity_statement_part_return : ParserRuleReturnScope
     {
         internal object tree;
@@ -996,6 +1009,7 @@ public partial class vamsCSharp3Parser : Parser
             get { return tree; }
         }
     };
+#endif
 
     public class factor_return : ParserRuleReturnScope
     {
@@ -1457,6 +1471,7 @@ public partial class vamsCSharp3Parser : Parser
         }
     };
 
+#if false // stands twice: the copy beside the rules builds
     public class loop_statement_return : ParserRuleReturnScope
     {
         internal object tree;
@@ -1487,6 +1502,7 @@ public partial class vamsCSharp3Parser : Parser
             get { return tree; }
         }
     };
+#endif
 
     /// <summary>
     /// name_return is a separate type from hname_return. A result of one rule cannot be passed as

@@ -3,7 +3,9 @@ namespace  Antlr.Vhdl
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
+#if false // Antlr.Runtime.Collections is not in Antlr3.Runtime 3.5.1; Stack is unused
 using Stack 		= Antlr.Runtime.Collections.StackList;
+#endif
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -100,6 +102,7 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
     public class package_body_declarative_item_return : ParserRuleReturnScope {
@@ -108,6 +111,7 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
     public class package_body_declarative_part_return : ParserRuleReturnScope {
@@ -196,6 +200,7 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
     public class primary_unit_return : ParserRuleReturnScope {
@@ -204,8 +209,10 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
+#if false // stands twice: the copy beside the rules builds
     public class procedural_declarative_item_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -222,6 +229,7 @@ public partial class vamsCSharp3Parser : Parser {
             }
         }
     };
+#endif
     public class procedural_statement_part_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -294,6 +302,7 @@ public partial class vamsCSharp3Parser : Parser {
             }
         }
     };
+#if false // stands twice: the copy beside the rules builds
     public class quantity_list_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -342,6 +351,7 @@ public partial class vamsCSharp3Parser : Parser {
             }
         }
     };
+#endif
     public class relation_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -500,8 +510,10 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
+#if false // stands twice: the copy beside the rules builds
     public class signature_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -546,6 +558,7 @@ public partial class vamsCSharp3Parser : Parser {
             }
         }
     };
+#endif
     public class simultaneous_case_statement_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -594,6 +607,7 @@ public partial class vamsCSharp3Parser : Parser {
             }
         }
     };
+#if false // stands twice: the copy beside the rules builds
     public class source_quantity_declaration_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -634,6 +648,7 @@ public partial class vamsCSharp3Parser : Parser {
             }
         }
     };
+#endif
     public class subprogram_declaration_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -762,6 +777,7 @@ public partial class vamsCSharp3Parser : Parser {
             }
         }
     };
+#if false // stands twice: the copy beside the rules builds
     public class type_declaration_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
@@ -802,12 +818,14 @@ public partial class vamsCSharp3Parser : Parser {
             }
         }
     };
+#endif
     public class variable_assignment_statement_return : ParserRuleReturnScope {
         internal object tree;
         public override object Tree {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
     public class variable_declaration_return : ParserRuleReturnScope {
@@ -816,6 +834,7 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
     public class wait_statement_return : ParserRuleReturnScope {
@@ -824,6 +843,7 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
     public class waveform_return : ParserRuleReturnScope {
@@ -832,6 +852,7 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
     public class waveform_element_return : ParserRuleReturnScope {
@@ -840,6 +861,7 @@ public partial class vamsCSharp3Parser : Parser {
             get {
                 return tree;
             }
+            set { tree = value; }
         }
     };
 
@@ -853,7 +875,7 @@ public partial class vamsCSharp3Parser : Parser {
         /// Binds the automaton to the recognizer that owns the input stream; predict() reads tokens
         /// through it and evaluates syntactic predicates with it.
         /// </summary>
-        public DFA145(BaseRecognizer recognizer) {
+        public DFA145(BaseRecognizer recognizer) : base(((vamsCSharp3Parser)recognizer).DFA145_SpecialStateTransition) {
             this.recognizer = recognizer;
             // Must match the decision number used when the automaton reports a failed prediction,
             // or error messages and debug events point at the wrong decision.

@@ -1,7 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using Antlr.Runtime;
+#if false // Antlr.Runtime.Collections is not in Antlr3.Runtime 3.5.1; Stack is unused
 using Stack = Antlr.Runtime.Collections.StackList;
+#endif
 
 using IList    = System.Collections.IList;
 using ArrayList= System.Collections.ArrayList;

@@ -4,7 +4,9 @@ using System.Collections;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
+#if false // no such namespace; nothing from it is used
 using ANTLR.Parser;
+#endif
 using System.IO;
 
  
@@ -56,11 +58,13 @@ public partial class vamsCSharp3Parser : Parser
     public static readonly BitSet FOLLOW_simple_expression_in_choice4302 = new BitSet(new ulong[]{0x0000000000000002UL});
     public static readonly BitSet FOLLOW_OTHERS_in_choice4316 = new BitSet(new ulong[]{0x0000000000000002UL});
 
+#if false // stands twice: the initialised adaptor is in vamsCSharp3Parser.cs
     /// <summary>
     /// Builds every tree node below. It must be set before any rule runs, because each rule passes
     /// it to its rewrite streams.
     /// </summary>
     protected ITreeAdaptor adaptor;
+#endif
 
     // $ANTLR start case_statement
     public vamsCSharp3Parser.case_statement_return case_statement() // throws RecognitionException [1]
