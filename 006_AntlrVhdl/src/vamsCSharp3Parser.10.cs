@@ -9,7 +9,9 @@ using TokenRewriteStream = Antlr.Runtime.TokenRewriteStream;
 using NoViableAltException = Antlr.Runtime.NoViableAltException;
 using MismatchedTokenException = Antlr.Runtime.MismatchedTokenException;
 using RecognitionException = Antlr.Runtime.RecognitionException;
+#if false // RewriteEarlyExitException is the adapter's (vamsCSharp3Parser.Bridge.cs)
 using RewriteEarlyExitException = Antlr.Runtime.Tree.RewriteEarlyExitException;
+#endif
 
 public partial class vamsCSharp3Parser : Parser {
     public const int PORT = 91;

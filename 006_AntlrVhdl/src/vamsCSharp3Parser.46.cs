@@ -215,7 +215,7 @@ namespace Antlr.Vhdl{
     	    	    // alternative subtree was recorded, and the parse loop above already prevents
     	    	    // that when backtracking is zero.
     	    	    if ( !(stream_simultaneous_alternative.HasNext()) ) {
-    	    	        throw new Antlr.Runtime.Tree.RewriteEarlyExitException();
+    	    	        throw new RewriteEarlyExitException();
     	    	    }
     	    	    while ( stream_simultaneous_alternative.HasNext() )
     	    	    {

@@ -17,6 +17,21 @@ namespace Antlr.Vhdl
         public virtual object Tree { get; set; }
     }
 
+    /// <summary>
+    /// Thrown by the 3.0 rules' rewrites when a one-or-more element has nothing queued. That happens
+    /// only after the subrule that should have queued it failed with a syntax error (the 3.0 rules
+    /// leave no error node). As a RecognitionException it is reported and recovered from by the
+    /// rule that throws it, like any syntax error, instead of escaping the parser the way the
+    /// runtime's Antlr.Runtime.Tree.RewriteEarlyExitException (not a RecognitionException) would.
+    /// </summary>
+    public class RewriteEarlyExitException : RecognitionException
+    {
+        public RewriteEarlyExitException()
+            : base("rewrite of a one-or-more element found none")
+        {
+        }
+    }
+
     /// <summary>The 3.1 state names the 001 rules use, over the 3.5.1 shared state.</summary>
     public sealed class SharedStateBridge
     {
@@ -60,7 +75,18 @@ namespace Antlr.Vhdl
     {
         public static object GetNilNode(this ITreeAdaptor adaptor) { return adaptor.Nil(); }
         public static bool HasNext(this RewriteRuleElementStream stream) { return stream.HasNext; }
-        public static object Next(this RewriteRuleElementStream stream) { return stream.NextTree(); }
+        /// <summary>
+        /// 3.0's Next(): a token stream hands out a new node for its token, a subtree stream its tree.
+        /// A stream is empty only when the rule that should have filled it failed: the 3.0 rules
+        /// report and recover from a syntax error but leave no error node, so there is nothing to
+        /// add (null, which AddChild ignores) rather than an exception past the rules' recovery.
+        /// </summary>
+        public static object Next(this RewriteRuleElementStream stream)
+        {
+            if (stream.Count == 0) return null;
+            RewriteRuleTokenStream tokens = stream as RewriteRuleTokenStream;
+            return tokens != null ? tokens.NextNode() : stream.NextTree();
+        }
         public static int Index(this IIntStream input) { return input.Index; }
     }
 }

@@ -199,91 +199,91 @@ namespace Antlr.Vhdl
         public const int T_entity_statement_part = 234;
         public const int T_enumeration_type_definition = 235;
         public const int T_exit_statement = 236;
-        public const int T_file_declaration = 237;
-        public const int T_file_logical_name = 238;
-        public const int T_file_open_information = 239;
-        public const int T_file_type_definition = 240;
-        public const int T_formal_parameter_list = 241;
-        public const int T_free_quantity_declaration = 242;
-        public const int T_group_constituent = 243;
-        public const int T_group_constituent_list = 244;
-        public const int T_group_declaration = 245;
+        public const int T_factor = 237;
+        public const int T_file_declaration = 238;
+        public const int T_file_logical_name = 239;
+        public const int T_file_open_information = 240;
+        public const int T_file_type_definition = 241;
+        public const int T_formal_parameter_list = 242;
+        public const int T_free_quantity_declaration = 243;
+        public const int T_group_constituent = 244;
+        public const int T_group_constituent_list = 245;
         public const int T_generic_list = 246;
-        public const int T_group_template_declaration = 247;
-        public const int T_guarded_signal_specification = 248;
-        public const int T_helpexpression = 249;
-        public const int T_helpgenerate_statement = 250;
-        public const int T_if_statement = 251;
-        public const int T_interface_constant_declaration = 252;
-        public const int T_interface_file_declaration = 253;
-        public const int T_interface_quantity_declaration = 254;
-        public const int T_interface_terminal_declaration = 257;
-        public const int T_interface_variable_declaration = 258;
-        public const int T_iteration_scheme = 259;
-        public const int T_logical_name_list = 260;
-        public const int T_loop_statement = 261;
-        public const int T_nature_declaration = 262;
+        public const int T_group_declaration = 247;
+        public const int T_group_template_declaration = 248;
+        public const int T_guarded_signal_specification = 249;
+        public const int T_helpexpression = 250;
+        public const int T_helpgenerate_statement = 251;
+        public const int T_if_statement = 252;
+        public const int T_interface_constant_declaration = 253;
+        public const int T_interface_file_declaration = 254;
+        public const int T_interface_quantity_declaration = 257;
+        public const int T_interface_terminal_declaration = 258;
+        public const int T_interface_variable_declaration = 259;
+        public const int T_iteration_scheme = 260;
+        public const int T_logical_name_list = 261;
+        public const int T_loop_statement = 262;
         public const int T_library_clause = 263;
-        public const int T_nature_definition = 264;
-        public const int T_nature_element_declaration = 265;
-        public const int T_next_statement = 266;
-        public const int T_object_declaration = 267;
-        public const int T_operator = 268;
-        public const int T_opts = 269;
-        public const int T_package_body = 270;
-        public const int T_package_body_declarative_item = 271;
-        public const int T_package_body_declarative_part = 272;
-        public const int T_package_declaration = 273;
-        public const int T_package_declarative_item = 274;
-        public const int T_package_declarative_part = 275;
-        public const int T_physical_type_definition = 276;
-        public const int T_primary = 277;
-        public const int T_procedural_declarative_item = 278;
-        public const int T_procedural_declarative_part = 279;
-        public const int T_procedural_statement_part = 280;
-        public const int T_procedure_call = 281;
-        public const int T_procedure_call_statement = 282;
-        public const int T_process_declarative_item = 283;
-        public const int T_process_declarative_part = 284;
-        public const int T_quantity_declaration = 285;
-        public const int T_quantity_list = 286;
-        public const int T_quantity_specification = 287;
-        public const int T_record_nature_definition = 288;
-        public const int T_record_type_definition = 289;
+        public const int T_nature_declaration = 264;
+        public const int T_nature_definition = 265;
+        public const int T_nature_element_declaration = 266;
+        public const int T_next_statement = 267;
+        public const int T_object_declaration = 268;
+        public const int T_operator = 269;
+        public const int T_opts = 270;
+        public const int T_package_body = 271;
+        public const int T_package_body_declarative_item = 272;
+        public const int T_package_body_declarative_part = 273;
+        public const int T_package_declaration = 274;
+        public const int T_package_declarative_item = 275;
+        public const int T_package_declarative_part = 276;
+        public const int T_physical_type_definition = 277;
+        public const int T_primary = 278;
+        public const int T_procedural_declarative_item = 279;
+        public const int T_procedural_declarative_part = 280;
+        public const int T_procedural_statement_part = 281;
+        public const int T_procedure_call = 282;
+        public const int T_procedure_call_statement = 283;
+        public const int T_process_declarative_item = 284;
+        public const int T_process_declarative_part = 285;
+        public const int T_quantity_declaration = 286;
+        public const int T_quantity_list = 287;
+        public const int T_quantity_specification = 288;
+        public const int T_record_nature_definition = 289;
         public const int T_process_statement = 290;
         public const int T_process_statement_part = 291;
         public const int T_qualified_expression = 292;
-        public const int T_report_statement = 293;
-        public const int T_return_statement = 294;
-        public const int T_scalar_nature_definition = 295;
-        public const int T_scalar_type_definition = 296;
-        public const int T_secondary_unit_declaration = 297;
-        public const int T_selected_signal_assignment = 298;
-        public const int T_selected_waveforms = 299;
-        public const int T_sensitivity_clause = 300;
-        public const int T_sensitivity_list = 301;
-        public const int T_sequence_of_statements = 302;
-        public const int T_sequential_statement = 303;
-        public const int T_signal_assignment_statement = 304;
-        public const int T_signal_list = 305;
-        public const int T_signature = 306;
-        public const int T_simultaneous_if_statement = 307;
-        public const int T_simultaneous_procedural_statement = 308;
-        public const int T_simultaneous_statement = 309;
-        public const int T_simultaneous_statement_part = 310;
-        public const int T_source_aspect = 311;
-        public const int T_source_quantity_declaration = 312;
-        public const int T_subprogram_declaration = 313;
-        public const int T_subprogram_declarative_item = 314;
+        public const int T_record_type_definition = 293;
+        public const int T_report_statement = 294;
+        public const int T_return_statement = 295;
+        public const int T_scalar_nature_definition = 296;
+        public const int T_scalar_type_definition = 297;
+        public const int T_secondary_unit_declaration = 298;
+        public const int T_selected_signal_assignment = 299;
+        public const int T_selected_waveforms = 300;
+        public const int T_sensitivity_clause = 301;
+        public const int T_sensitivity_list = 302;
+        public const int T_sequence_of_statements = 303;
+        public const int T_sequential_statement = 304;
+        public const int T_signal_assignment_statement = 305;
+        public const int T_signal_list = 306;
+        public const int T_signature = 307;
+        public const int T_simultaneous_if_statement = 308;
+        public const int T_simultaneous_procedural_statement = 309;
+        public const int T_simultaneous_statement = 310;
+        public const int T_simultaneous_statement_part = 311;
+        public const int T_source_aspect = 312;
+        public const int T_source_quantity_declaration = 313;
+        public const int T_subprogram_declaration = 314;
         public const int T_simple_simultaneous_statement = 315;
         public const int T_simultaneous_alternative = 316;
         public const int T_simultaneous_case_statement = 317;
-        public const int T_subprogram_declarative_part = 318;
-        public const int T_subprogram_specification = 319;
-        public const int T_subprogram_statement_part = 320;
-        public const int T_subtype_declaration = 321;
-        public const int T_target = 322;
-        public const int T_term = 323;
+        public const int T_subprogram_declarative_item = 318;
+        public const int T_subprogram_declarative_part = 319;
+        public const int T_subprogram_specification = 320;
+        public const int T_subprogram_statement_part = 321;
+        public const int T_subtype_declaration = 322;
+        public const int T_target = 323;
         public const int T_step_limit_specification = 324;
         public const int T_subnature_declaration = 325;
         public const int T_subnature_indication = 326;
@@ -295,7 +295,7 @@ namespace Antlr.Vhdl
         public const int T_tolerance_aspect = 332;
         public const int T_type_declaration = 333;
         public const int T_type_definition = 334;
-        public const int T_factor = 335;
+        public const int T_term = 335;
         public const int T_unconstrained_array_definition = 336;
         public const int T_unconstrained_nature_definition = 337;
         public const int T_use_clause = 338;
@@ -369,23 +369,23 @@ namespace Antlr.Vhdl
             "T_context_item", "T_delay_mechanism", "T_designator", "T_disconnection_specification", "T_element_association", "T_element_declaration",
             "T_element_subnature_definition", "T_element_subtype_definition", "T_else_statement", "T_entity_class_entry_list", "T_elsif_statement", "T_entity_class_entry",
             "T_entity_declarative_item", "T_entity_declarative_part", "T_entity_designator", "T_entity_name_list", "T_entity_specification", "T_entity_statement",
-            "T_entity_statement_part", "T_enumeration_type_definition", "T_exit_statement", "T_file_declaration", "T_file_logical_name", "T_file_open_information",
-            "T_file_type_definition", "T_formal_parameter_list", "T_free_quantity_declaration", "T_group_constituent", "T_group_constituent_list", "T_group_declaration",
-            "T_generic_list", "T_group_template_declaration", "T_guarded_signal_specification", "T_helpexpression", "T_helpgenerate_statement", "T_if_statement",
-            "T_interface_constant_declaration", "T_interface_file_declaration", "T_interface_quantity_declaration", "T_index_specification", "T_index_subtype_definition", "T_interface_terminal_declaration",
-            "T_interface_variable_declaration", "T_iteration_scheme", "T_logical_name_list", "T_loop_statement", "T_nature_declaration", "T_library_clause",
-            "T_nature_definition", "T_nature_element_declaration", "T_next_statement", "T_object_declaration", "T_operator", "T_opts",
-            "T_package_body", "T_package_body_declarative_item", "T_package_body_declarative_part", "T_package_declaration", "T_package_declarative_item", "T_package_declarative_part",
-            "T_physical_type_definition", "T_primary", "T_procedural_declarative_item", "T_procedural_declarative_part", "T_procedural_statement_part", "T_procedure_call",
-            "T_procedure_call_statement", "T_process_declarative_item", "T_process_declarative_part", "T_quantity_declaration", "T_quantity_list", "T_quantity_specification",
-            "T_record_nature_definition", "T_record_type_definition", "T_process_statement", "T_process_statement_part", "T_qualified_expression", "T_report_statement",
-            "T_return_statement", "T_scalar_nature_definition", "T_scalar_type_definition", "T_secondary_unit_declaration", "T_selected_signal_assignment", "T_selected_waveforms",
-            "T_sensitivity_clause", "T_sensitivity_list", "T_sequence_of_statements", "T_sequential_statement", "T_signal_assignment_statement", "T_signal_list",
-            "T_signature", "T_simultaneous_if_statement", "T_simultaneous_procedural_statement", "T_simultaneous_statement", "T_simultaneous_statement_part", "T_source_aspect",
-            "T_source_quantity_declaration", "T_subprogram_declaration", "T_subprogram_declarative_item", "T_simple_simultaneous_statement", "T_simultaneous_alternative", "T_simultaneous_case_statement",
-            "T_subprogram_declarative_part", "T_subprogram_specification", "T_subprogram_statement_part", "T_subtype_declaration", "T_target", "T_term",
+            "T_entity_statement_part", "T_enumeration_type_definition", "T_exit_statement", "T_factor", "T_file_declaration", "T_file_logical_name",
+            "T_file_open_information", "T_file_type_definition", "T_formal_parameter_list", "T_free_quantity_declaration", "T_group_constituent", "T_group_constituent_list",
+            "T_generic_list", "T_group_declaration", "T_group_template_declaration", "T_guarded_signal_specification", "T_helpexpression", "T_helpgenerate_statement",
+            "T_if_statement", "T_interface_constant_declaration", "T_interface_file_declaration", "T_index_specification", "T_index_subtype_definition", "T_interface_quantity_declaration",
+            "T_interface_terminal_declaration", "T_interface_variable_declaration", "T_iteration_scheme", "T_logical_name_list", "T_loop_statement", "T_library_clause",
+            "T_nature_declaration", "T_nature_definition", "T_nature_element_declaration", "T_next_statement", "T_object_declaration", "T_operator",
+            "T_opts", "T_package_body", "T_package_body_declarative_item", "T_package_body_declarative_part", "T_package_declaration", "T_package_declarative_item",
+            "T_package_declarative_part", "T_physical_type_definition", "T_primary", "T_procedural_declarative_item", "T_procedural_declarative_part", "T_procedural_statement_part",
+            "T_procedure_call", "T_procedure_call_statement", "T_process_declarative_item", "T_process_declarative_part", "T_quantity_declaration", "T_quantity_list",
+            "T_quantity_specification", "T_record_nature_definition", "T_process_statement", "T_process_statement_part", "T_qualified_expression", "T_record_type_definition",
+            "T_report_statement", "T_return_statement", "T_scalar_nature_definition", "T_scalar_type_definition", "T_secondary_unit_declaration", "T_selected_signal_assignment",
+            "T_selected_waveforms", "T_sensitivity_clause", "T_sensitivity_list", "T_sequence_of_statements", "T_sequential_statement", "T_signal_assignment_statement",
+            "T_signal_list", "T_signature", "T_simultaneous_if_statement", "T_simultaneous_procedural_statement", "T_simultaneous_statement", "T_simultaneous_statement_part",
+            "T_source_aspect", "T_source_quantity_declaration", "T_subprogram_declaration", "T_simple_simultaneous_statement", "T_simultaneous_alternative", "T_simultaneous_case_statement",
+            "T_subprogram_declarative_item", "T_subprogram_declarative_part", "T_subprogram_specification", "T_subprogram_statement_part", "T_subtype_declaration", "T_target",
             "T_step_limit_specification", "T_subnature_declaration", "T_subnature_indication", "T_subprogram_body", "T_terminal_aspect", "T_terminal_declaration",
-            "T_through_aspect", "T_timeout_clause", "T_tolerance_aspect", "T_type_declaration", "T_type_definition", "T_factor",
+            "T_through_aspect", "T_timeout_clause", "T_tolerance_aspect", "T_type_declaration", "T_type_definition", "T_term",
             "T_unconstrained_array_definition", "T_unconstrained_nature_definition", "T_use_clause", "T_variable_assignment_statement", "T_variable_declaration", "T_wait_statement",
             "<unused342>", "<unused343>", "<unused344>", "<unused345>", "<unused346>", "<unused347>",
             "<unused348>", "<unused349>", "DECIMAL_LITERAL", "BASED_LITERAL", "VARASGN", "LPAREN",
