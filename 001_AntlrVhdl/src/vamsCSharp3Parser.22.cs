@@ -9,6 +9,7 @@ namespace Antlr.Vhdl {
 
 	public partial class vamsCSharp3Parser : Parser
 	{
+#if false // stand twice: 006 vamsCSharp3Parser.53.cs builds these fragments
 		/// <summary>
 		/// Fragment for a syntactic predicate. It parses subprogram_declaration only to test
 		/// whether it matches. It has effect only through a wrapper that marks and rewinds the
@@ -168,6 +169,7 @@ namespace Antlr.Vhdl {
 
 			}
 		}
+#endif
 
 		public void synpred388_vamsCSharp3_fragment() {
 			// VHDL.g:1045:7: ( branch_quantity_declaration )

@@ -316,7 +316,6 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_POSTPONED_in_synpred1996613 = new BitSet();
         public static readonly BitSet FOLLOW_POSTPONED_in_synpred2026646 = new BitSet();
         public static readonly BitSet FOLLOW_POSTPONED_in_synpred212610 = new BitSet();
-        public static readonly BitSet FOLLOW_POSTPONED_in_synpred21_vamsCSharp32610 = new BitSet();
         public static readonly BitSet FOLLOW_POSTPONED_in_synpred242647 = new BitSet();
         public static readonly BitSet FOLLOW_POSTPONED_in_synpred272686 = new BitSet();
         public static readonly BitSet FOLLOW_POSTPONED_in_synpred312723 = new BitSet();
@@ -328,7 +327,6 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_PROCESS_in_process_statement11210 = new BitSet();
         public static readonly BitSet FOLLOW_PROCESS_in_synpred2026651 = new BitSet();
         public static readonly BitSet FOLLOW_PROCESS_in_synpred212615 = new BitSet();
-        public static readonly BitSet FOLLOW_PROCESS_in_synpred21_vamsCSharp32615 = new BitSet();
         public static readonly BitSet FOLLOW_PURE_in_subprogram_specification14064 = new BitSet();
         public static readonly BitSet FOLLOW_QUANTITY_in_branch_quantity_declaration3969 = new BitSet();
         public static readonly BitSet FOLLOW_QUANTITY_in_free_quantity_declaration7197 = new BitSet();
@@ -545,7 +543,6 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_aggregate_in_synpred2869203 = new BitSet();
         public static readonly BitSet FOLLOW_aggregate_in_synpred2949203 = new BitSet();
         public static readonly BitSet FOLLOW_aggregate_in_synpred38611282 = new BitSet();
-        public static readonly BitSet FOLLOW_aggregate_in_synpred386_vamsCSharp311282 = new BitSet();
         public static readonly BitSet FOLLOW_aggregate_in_target14282 = new BitSet();
         public static readonly BitSet FOLLOW_alias_declaration_in_block_declarative_item3505 = new BitSet();
         public static readonly BitSet FOLLOW_alias_declaration_in_entity_declarative_item6239 = new BitSet();
@@ -581,9 +578,7 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_attribute_declaration_in_subprogram_declarative_item13907 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_declaration_in_synpred1806253 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_declaration_in_synpred35810720 = new BitSet();
-        public static readonly BitSet FOLLOW_attribute_declaration_in_synpred358_vamsCSharp310720 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_declaration_in_synpred37411036 = new BitSet();
-        public static readonly BitSet FOLLOW_attribute_declaration_in_synpred374_vamsCSharp311036 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_declaration_in_synpred497_vamsCSharp313907 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_declaration_in_synpred663533 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_designator_in_attribute_specification3218 = new BitSet();
@@ -599,9 +594,7 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_attribute_specification_in_subprogram_declarative_item13921 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_specification_in_synpred1816267 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_specification_in_synpred35910734 = new BitSet();
-        public static readonly BitSet FOLLOW_attribute_specification_in_synpred359_vamsCSharp310734 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_specification_in_synpred37511050 = new BitSet();
-        public static readonly BitSet FOLLOW_attribute_specification_in_synpred375_vamsCSharp311050 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_specification_in_synpred498_vamsCSharp313921 = new BitSet();
         public static readonly BitSet FOLLOW_attribute_specification_in_synpred673547 = new BitSet();
         public static readonly BitSet FOLLOW_base_unit_declaration_in_physical_type_definition10346 = new BitSet();
@@ -799,7 +792,6 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_formal_part_in_synpred443073 = new BitSet();
         public static readonly BitSet FOLLOW_free_quantity_declaration_in_quantity_declaration11328 = new BitSet();
         public static readonly BitSet FOLLOW_free_quantity_declaration_in_synpred38711324 = new BitSet();
-        public static readonly BitSet FOLLOW_free_quantity_declaration_in_synpred387_vamsCSharp311324 = new BitSet();
         public static readonly BitSet FOLLOW_function_call_in_primary10485 = new BitSet();
         public static readonly BitSet FOLLOW_function_call_in_synpred34410481 = new BitSet();
         public static readonly BitSet FOLLOW_generate_statement_in_architecture_statement2802 = new BitSet();
@@ -833,9 +825,7 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_group_template_declaration_in_synpred1856323 = new BitSet();
         public static readonly BitSet FOLLOW_group_template_declaration_in_synpred3199892 = new BitSet();
         public static readonly BitSet FOLLOW_group_template_declaration_in_synpred36110762 = new BitSet();
-        public static readonly BitSet FOLLOW_group_template_declaration_in_synpred361_vamsCSharp310762 = new BitSet();
         public static readonly BitSet FOLLOW_group_template_declaration_in_synpred37711078 = new BitSet();
-        public static readonly BitSet FOLLOW_group_template_declaration_in_synpred377_vamsCSharp311078 = new BitSet();
         public static readonly BitSet FOLLOW_group_template_declaration_in_synpred500_vamsCSharp313949 = new BitSet();
         public static readonly BitSet FOLLOW_group_template_declaration_in_synpred723617 = new BitSet();
         public static readonly BitSet FOLLOW_guarded_signal_specification_in_disconnection_specification5618 = new BitSet();
@@ -960,7 +950,6 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_label_colon_in_synpred1996606 = new BitSet();
         public static readonly BitSet FOLLOW_label_colon_in_synpred2026639 = new BitSet();
         public static readonly BitSet FOLLOW_label_colon_in_synpred212603 = new BitSet();
-        public static readonly BitSet FOLLOW_label_colon_in_synpred21_vamsCSharp32603 = new BitSet();
         public static readonly BitSet FOLLOW_label_colon_in_synpred242640 = new BitSet();
         public static readonly BitSet FOLLOW_label_colon_in_synpred272679 = new BitSet();
         public static readonly BitSet FOLLOW_label_colon_in_synpred312716 = new BitSet();
@@ -1201,9 +1190,7 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_subprogram_body_in_synpred1726141 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_body_in_synpred3119780 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_body_in_synpred35210636 = new BitSet();
-        public static readonly BitSet FOLLOW_subprogram_body_in_synpred352_vamsCSharp310636 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_body_in_synpred36710938 = new BitSet();
-        public static readonly BitSet FOLLOW_subprogram_body_in_synpred367_vamsCSharp310938 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_body_in_synpred490_vamsCSharp313809 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_body_in_synpred573407 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_declaration_in_block_declarative_item3393 = new BitSet();
@@ -1216,9 +1203,7 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_subprogram_declaration_in_synpred1716123 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_declaration_in_synpred3109762 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_declaration_in_synpred35110618 = new BitSet();
-        public static readonly BitSet FOLLOW_subprogram_declaration_in_synpred351_vamsCSharp310618 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_declaration_in_synpred36610920 = new BitSet();
-        public static readonly BitSet FOLLOW_subprogram_declaration_in_synpred366_vamsCSharp310920 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_declaration_in_synpred489_vamsCSharp313791 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_declaration_in_synpred563389 = new BitSet();
         public static readonly BitSet FOLLOW_subprogram_declarative_item_in_subprogram_declarative_part13986 = new BitSet();
