@@ -60,6 +60,17 @@ end structure;";
     }
 
     [Fact]
+    public void GenericMapGivesThePortWidth()
+    {
+        var parser = Parse(@"entity c is generic (N : integer := 4); port (q : out bit_vector(N-1 downto 0)); end c;
+entity t is generic (W : natural := 3); port (o : out bit_vector(2**W-1 downto 0)); end t;
+architecture s of t is component c generic (N : integer := 4); port (q : out bit_vector(N-1 downto 0)); end component;
+begin u : c generic map (N => W*2) port map (q => o); v : c port map (o); end s;");
+
+        Assert.Equal("6 t.u|4 t.v", Join(parser.GenerateXML2().Root.Element("Ports"), p => Fields(p, "Width", "ModulePath")));
+    }
+
+    [Fact]
     public void BlockDeclarationNamesSplitIntoLibraryAndPackage()
     {
         var entity = new EntityDeclaration { Name = "work.adder" };

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace VHDL2XML
 {
@@ -18,6 +19,11 @@ namespace VHDL2XML
         /// used.
         /// </summary>
         private string _ArchitectureName = null;
+        /// <summary>
+        /// The generic map: per association the formal name (null when positional) and the actual
+        /// as written.
+        /// </summary>
+        private List<KeyValuePair<string, string>> _GenericMap = new List<KeyValuePair<string, string>>();
 
         public string Label
         {
@@ -64,6 +70,14 @@ namespace VHDL2XML
             set
             {
                 _ArchitectureName = value;
+            }
+        }
+
+        public List<KeyValuePair<string, string>> GenericMap
+        {
+            get
+            {
+                return _GenericMap;
             }
         }
     }

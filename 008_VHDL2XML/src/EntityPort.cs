@@ -13,10 +13,15 @@ namespace VHDL2XML
         private portDirection _Direction = portDirection.IN;
         private string _DataType = "";
         /// <summary>
-        /// 1 for a scalar type, the element count of a numeric index range for a vector type, and
-        /// 0 when the range bounds are not integer literals.
+        /// 1 for a scalar type, the element count of the index range for a vector type (with the
+        /// generics at their defaults), and 0 when a bound can't be evaluated.
         /// </summary>
         private int _Width = 1;
+        /// <summary>
+        /// The index range as written ("N-1 downto 0"), "" for a scalar type; an instance's
+        /// generics give its width there.
+        /// </summary>
+        private string _Range = "";
         private Rectangle _Position = Rectangle.Empty;
         private EAnchor _Anchor = EAnchor.No;
         private int _PositionIndex = -1;
@@ -74,6 +79,18 @@ namespace VHDL2XML
             set
             {
                 _Width = value;
+            }
+        }
+
+        public string Range
+        {
+            get
+            {
+                return _Range;
+            }
+            set
+            {
+                _Range = value;
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
@@ -65,6 +66,15 @@ namespace VHDL2XML
         private List<EntityDeclaration> _Entities = new List<EntityDeclaration>();
         private List<ComponentDeclaration> _PackageComponents = new List<ComponentDeclaration>();
         private List<ArchitectureBody> _Architectures = new List<ArchitectureBody>();
+        /// <summary>
+        /// The generics of each entity and component in order, with their default values as written
+        /// (null without one).
+        /// </summary>
+        private Dictionary<BlockDeclaration, List<KeyValuePair<string, string>>> _Generics = new Dictionary<BlockDeclaration, List<KeyValuePair<string, string>>>();
+        /// <summary>
+        /// The architectures GenerateXML2 is inside of, from the top down.
+        /// </summary>
+        private List<ArchitectureBody> _Expanding = new List<ArchitectureBody>();
 
         public List<EntityDeclaration> Entities
         {
@@ -139,6 +149,7 @@ namespace VHDL2XML
             _Entities.Clear();
             _PackageComponents.Clear();
             _Architectures.Clear();
+            _Generics.Clear();
             foreach (DesignItem item in _DesignItems)
             {
                 foreach (ITree node in FindAll(item.Tree, vamsCSharp3Parser.T_entity_declaration))
@@ -193,11 +204,12 @@ namespace VHDL2XML
             }
 
             ITree declarations = Child(node, vamsCSharp3Parser.T_architecture_declarative_part);
+            Dictionary<string, int> defaults = GenericValues(architecture.Entity, new List<KeyValuePair<string, string>>(), null);
             foreach (ITree declaration in FindAll(declarations, vamsCSharp3Parser.T_signal_declaration))
             {
                 ITree subtype = Child(declaration, vamsCSharp3Parser.T_subtype_indication);
                 foreach (ITree identifier in Children(Child(declaration, vamsCSharp3Parser.T_identifier_list), -1))
-                    architecture.Signals.Add(new SignalDeclaration(Text(identifier), TypeMark(subtype), Width(subtype)));
+                    architecture.Signals.Add(new SignalDeclaration(Text(identifier), TypeMark(subtype), Width(RangeText(subtype), defaults)));
             }
             foreach (ITree declaration in FindAll(declarations, vamsCSharp3Parser.T_component_declaration))
                 architecture.Components.Add(ReadComponent(declaration, ""));
@@ -215,7 +227,7 @@ namespace VHDL2XML
         /// declared in a package; the Name setter splits it off again into LibraryName and
         /// PackageName.
         /// </summary>
-        private static ComponentDeclaration ReadComponent(ITree node, string prefix)
+        private ComponentDeclaration ReadComponent(ITree node, string prefix)
         {
             ComponentDeclaration component = new ComponentDeclaration();
             component.Name = DotConcateName(prefix, "", Text(node.GetChild(0)));
@@ -224,11 +236,24 @@ namespace VHDL2XML
         }
 
         /// <summary>
-        /// Reads the port clause of an entity or component. The generic clause is skipped: its
-        /// constants parse into the same interface declarations as ports do.
+        /// Reads the generic clause and then the port clause of an entity or component; the
+        /// generics' defaults give the ports' widths.
         /// </summary>
-        private static void ReadPorts(ITree node, BlockDeclaration block)
+        private void ReadPorts(ITree node, BlockDeclaration block)
         {
+            List<KeyValuePair<string, string>> generics = new List<KeyValuePair<string, string>>();
+            foreach (ITree element in FindAll(FindFirst(node, vamsCSharp3Parser.T_generic_clause), vamsCSharp3Parser.T_interface_declaration))
+            {
+                // ^(T_interface_..._declaration identifier_list mode? subtype_indication expression?)
+                ITree declaration = element.GetChild(0);
+                ITree last = declaration.GetChild(declaration.ChildCount - 1);
+                string value = last.Type == vamsCSharp3Parser.T_subtype_indication ? null : Text(last);
+                foreach (ITree identifier in Children(Child(declaration, vamsCSharp3Parser.T_identifier_list), -1))
+                    generics.Add(new KeyValuePair<string, string>(Text(identifier), value));
+            }
+            _Generics[block] = generics;
+            Dictionary<string, int> defaults = GenericValues(block, new List<KeyValuePair<string, string>>(), null);
+
             int left = 0, right = 0;
             ITree portClause = FindFirst(node, vamsCSharp3Parser.T_port_clause);
             foreach (ITree declaration in FindAll(portClause, vamsCSharp3Parser.T_interface_signal_declaration))
@@ -241,7 +266,8 @@ namespace VHDL2XML
                 ITree subtype = Child(declaration, vamsCSharp3Parser.T_subtype_indication);
                 foreach (ITree identifier in Children(Child(declaration, vamsCSharp3Parser.T_identifier_list), -1))
                 {
-                    EntityPort port = new EntityPort(Text(identifier), direction, TypeMark(subtype), Width(subtype));
+                    EntityPort port = new EntityPort(Text(identifier), direction, TypeMark(subtype), Width(RangeText(subtype), defaults));
+                    port.Range = RangeText(subtype);
                     if (direction == portDirection.IN)
                     {
                         port.Anchor = EAnchor.Left;
@@ -336,6 +362,12 @@ namespace VHDL2XML
                 instance.Component.Name = name;
             }
 
+            foreach (ITree element in FindAll(Child(node, vamsCSharp3Parser.T_generic_map_aspect), vamsCSharp3Parser.T_association_element))
+            {
+                ITree formal = Child(element, vamsCSharp3Parser.T_formal_part);
+                instance.GenericMap.Add(new KeyValuePair<string, string>(formal == null ? null : Text(formal), Text(Child(element, vamsCSharp3Parser.T_actual_part))));
+            }
+
             ITree portMap = Child(node, vamsCSharp3Parser.T_port_map_aspect);
             List<ITree> elements = FindAll(portMap, vamsCSharp3Parser.T_association_element);
             for (int i = 0; i < elements.Count; i++)
@@ -427,7 +459,7 @@ namespace VHDL2XML
             {
                 ArchitectureBody architecture = FindArchitecture(entity, null);
                 if (architecture != null)
-                    AddArchitecture(architecture, entity.Name, false, modules, ports, signals);
+                    AddArchitecture(architecture, entity.Name, false, GenericValues(entity, new List<KeyValuePair<string, string>>(), null), modules, ports, signals);
             }
 
             return new XDocument(new XElement("Root",
@@ -442,13 +474,16 @@ namespace VHDL2XML
         /// Depth first: an instance's Module and Ports come before those of the instances inside
         /// its entity's architecture, whose paths extend its own (top.u1.u2). nested tells that
         /// path is itself a module, so the entity's ports are ports of that module and a signal
-        /// standing for one reaches it there too.
+        /// standing for one reaches it there too. generics holds the values of the entity's generics
+        /// at this place of the design.
         /// </summary>
-        private void AddArchitecture(ArchitectureBody architecture, string path, bool nested, List<XElement> modules, List<XElement> ports, List<XElement> signals)
+        private void AddArchitecture(ArchitectureBody architecture, string path, bool nested, Dictionary<string, int> generics, List<XElement> modules, List<XElement> ports, List<XElement> signals)
         {
+            _Expanding.Add(architecture);
             foreach (ComponentInstance instance in architecture.Instances)
             {
                 string instancePath = path + "." + instance.Label;
+                Dictionary<string, int> values = GenericValues(instance.Component, instance.GenericMap, generics);
                 modules.Add(new XElement("Module",
                     new XElement("Name", instance.Label),
                     new XElement("NameLang", instance.Label),
@@ -465,7 +500,7 @@ namespace VHDL2XML
                         new XElement("Name", port.Name),
                         new XElement("Orientation", port.GetPortXHDLMode()),
                         new XElement("DataType", port.DataType),
-                        new XElement("Width", port.Width),
+                        new XElement("Width", Width(port.Range, values)),
                         new XElement("ModulePath", instancePath),
                         new XElement("PosX1"),
                         new XElement("PosY1"),
@@ -475,8 +510,16 @@ namespace VHDL2XML
                         ));
                 }
                 ArchitectureBody inner = FindArchitecture(instance.Entity, instance.ArchitectureName);
-                if (inner != null)
-                    AddArchitecture(inner, instancePath, true, modules, ports, signals);
+                // An entity instantiated inside its own architecture, directly or further down,
+                // is not expanded again.
+                if (inner != null && !_Expanding.Contains(inner))
+                {
+                    // Default binding associates the entity's generics with the component's of the same name.
+                    List<KeyValuePair<string, string>> binding = new List<KeyValuePair<string, string>>();
+                    foreach (KeyValuePair<string, int> value in values)
+                        binding.Add(new KeyValuePair<string, string>(value.Key, value.Value.ToString()));
+                    AddArchitecture(inner, instancePath, true, GenericValues(instance.Entity, binding, null), modules, ports, signals);
+                }
             }
 
             foreach (SignalDeclaration net in architecture.Signals)
@@ -510,6 +553,33 @@ namespace VHDL2XML
                                         new XElement("Route")
                                        ));
             }
+            _Expanding.Remove(architecture);
+        }
+
+        /// <summary>
+        /// The values of a block's generics: each one's actual in the map (named, or positional by
+        /// its place), evaluated among the generics of the enclosing design, or else its default,
+        /// evaluated among the generics before it. A generic neither gives a value for is left out.
+        /// </summary>
+        private Dictionary<string, int> GenericValues(BlockDeclaration block, List<KeyValuePair<string, string>> map, Dictionary<string, int> outer)
+        {
+            Dictionary<string, int> values = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+            List<KeyValuePair<string, string>> generics;
+            if (block == null || !_Generics.TryGetValue(block, out generics))
+                return values;
+            for (int i = 0; i < generics.Count; i++)
+            {
+                string actual = null;
+                for (int j = 0; j < map.Count; j++)
+                {
+                    if (map[j].Key == null ? j == i : String.Equals(map[j].Key, generics[i].Key, StringComparison.OrdinalIgnoreCase))
+                        actual = map[j].Value;
+                }
+                int value;
+                if (IntegerExpression.TryEvaluate(actual, outer ?? values, out value) || IntegerExpression.TryEvaluate(generics[i].Value, values, out value))
+                    values[generics[i].Key] = value;
+            }
+            return values;
         }
 
         #region Tree reading
@@ -623,29 +693,30 @@ namespace VHDL2XML
         }
 
         /// <summary>
-        /// The bit width of a subtype indication: 1 without an index range (a range constraint
-        /// such as "integer range 0 to 15" restricts values, not bits), |left - right| + 1 for
-        /// "(7 downto 0)" or "(0 to 7)", and 0 when the bounds are not integer literals.
+        /// The index range of a subtype indication as written ("7 downto 0"), or "" without one
+        /// (a range constraint such as "integer range 0 to 15" restricts values, not bits).
         /// </summary>
-        private static int Width(ITree subtype)
+        private static string RangeText(ITree subtype)
         {
             ITree range = FindFirst(subtype, vamsCSharp3Parser.T_range);
             if (range == null || range.Parent.Type == vamsCSharp3Parser.T_range_constraint)
+                return "";
+            return Text(range);
+        }
+
+        /// <summary>
+        /// The bit width of an index range: 1 for "", |left - right| + 1 for "7 downto 0" or
+        /// "0 to N-1" (with N among the generics), and 0 when a bound can't be evaluated.
+        /// </summary>
+        private static int Width(string range, Dictionary<string, int> generics)
+        {
+            if (range == "")
                 return 1;
-            StringBuilder left = new StringBuilder(), right = new StringBuilder();
-            StringBuilder side = null;
-            for (int i = 0; i < range.ChildCount; i++)
-            {
-                int type = range.GetChild(i).Type;
-                if (type == vamsCSharp3Parser.TO || type == vamsCSharp3Parser.DOWNTO)
-                    side = right;
-                else
-                    AppendText(range.GetChild(i), side ?? left);
-            }
-            int l, r;
-            if (side == null || !Int32.TryParse(left.ToString(), out l) || !Int32.TryParse(right.ToString(), out r))
+            Match bounds = Regex.Match(range, @"^(.*?)\b(downto|to)\b(.*)$", RegexOptions.IgnoreCase);
+            int left, right;
+            if (!bounds.Success || !IntegerExpression.TryEvaluate(bounds.Groups[1].Value, generics, out left) || !IntegerExpression.TryEvaluate(bounds.Groups[3].Value, generics, out right))
                 return 0;
-            return Math.Abs(l - r) + 1;
+            return Math.Abs(left - right) + 1;
         }
 
         #endregion
