@@ -63,7 +63,7 @@ namespace Antlr.Vhdl
         protected int followingStackPointer_ { get { return base.state._fsp; } set { base.state._fsp = value; } }
         protected bool errorRecovery { get { return base.state.errorRecovery; } set { base.state.errorRecovery = value; } }
 
-        /// <summary>Sizes the memo table of the 3.5.1 state (one slot per rule).</summary>
+        /// <summary>Sizes the memo table of the 3.5.1 state (one slot per rule or predicate).</summary>
         protected System.Collections.IDictionary[] ruleMemo
         {
             set { base.state.ruleMemo = new IDictionary<int, int>[value.Length]; }
