@@ -6,17 +6,17 @@ using Xunit;
 
 public class VHDL2XMLTests
 {
-    const string TwoLevel = @"library ieee; use ieee.std_logic_1164.all;
-ENTITY Adder IS PORT (a, b : IN std_logic_vector(3 DOWNTO 0); sum : OUT std_logic_vector(3 downto 0); co : out std_logic); END Adder;
-architecture rtl of adder is begin sum <= a xor b; co <= '0'; end rtl;
-entity reg is port (clk, en : in std_logic; d : in std_logic_vector(0 to 3); q : out std_logic_vector(0 to 3)); end reg;
+    const string TwoLevel = @"
+ENTITY Adder IS PORT (a, b : IN bit_vector(3 DOWNTO 0); sum : OUT bit_vector(3 downto 0); co : out bit); END Adder;
+architecture rtl of adder is begin sum <= a xor b; co <= a(0) and b(0); end rtl;
+entity reg is port (clk, en : in bit; d : in bit_vector(0 to 3); q : out bit_vector(0 to 3)); end reg;
 architecture rtl of reg is begin q <= d when en = '1'; end rtl;
-entity top is port (x, y : in std_logic_vector(3 downto 0); clk : in std_logic; z : out std_logic_vector(3 downto 0)); end top;
+entity top is port (x, y : in bit_vector(3 downto 0); clk : in bit; z : out bit_vector(3 downto 0)); end top;
 architecture structure of top is
-  component adder port (a, b : in std_logic_vector(3 downto 0); sum : out std_logic_vector(3 downto 0); co : out std_logic); end component;
-  component store port (clk, en : in std_logic; d : in std_logic_vector(0 to 3); q : buffer std_logic_vector(0 to 3)); end component;
-  signal s : std_logic_vector(3 downto 0);
-  signal c, unused : std_logic;
+  component adder port (a, b : in bit_vector(3 downto 0); sum : out bit_vector(3 downto 0); co : out bit); end component;
+  component store port (clk, en : in bit; d : in bit_vector(0 to 3); q : buffer bit_vector(0 to 3)); end component;
+  signal s : bit_vector(3 downto 0);
+  signal c, unused : bit;
   for u2 : store use entity work.reg(rtl);
 begin
   U1 : adder port map (a => x, b => y, sum => S, co => c);
@@ -49,8 +49,8 @@ end structure;";
 
         Assert.Equal("VHDL", root.Element("Lang").Value);
         Assert.Equal("U1 adder top.U1|u2 store top.u2", Join(root.Element("Modules"), m => Fields(m, "Name", "Type", "Path")));
-        Assert.Equal("a in std_logic_vector 4 top.U1|b in std_logic_vector 4 top.U1|sum out std_logic_vector 4 top.U1|co out std_logic 1 top.U1|"
-            + "clk in std_logic 1 top.u2|en in std_logic 1 top.u2|d in std_logic_vector 4 top.u2|q out std_logic_vector 4 top.u2",
+        Assert.Equal("a in bit_vector 4 top.U1|b in bit_vector 4 top.U1|sum out bit_vector 4 top.U1|co out bit 1 top.U1|"
+            + "clk in bit 1 top.u2|en in bit 1 top.u2|d in bit_vector 4 top.u2|q out bit_vector 4 top.u2",
             Join(root.Element("Ports"), p => Fields(p, "Name", "Orientation", "DataType", "Width", "ModulePath")));
         // Top's own ports reach no module of the drawing; "unused" is associated by no port map.
         Assert.Equal("x a top.U1|y b top.U1|clk clk top.u2|z q top.u2|s sum top.U1 d top.u2|c co top.U1 en top.u2",
