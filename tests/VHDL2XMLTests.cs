@@ -41,6 +41,12 @@ end structure;";
         return string.Join(" ", names.Select(n => element.Element(n).Value));
     }
 
+    /// <summary>Per Signal its name and the Portname and ModulePath of each Map.</summary>
+    static string Signals(XElement root)
+    {
+        return Join(root.Element("Signals"), s => s.Element("Name").Value + " " + string.Join(" ", s.Descendants("Map").Select(m => Fields(m, "Portname", "ModulePath"))));
+    }
+
     [Fact]
     public void TwoLevelDesignGivesModulesPortsAndSignals()
     {
@@ -54,9 +60,23 @@ end structure;";
             Join(root.Element("Ports"), p => Fields(p, "Name", "Orientation", "DataType", "Width", "ModulePath")));
         // Top's own ports reach no module of the drawing; "unused" is associated by no port map.
         Assert.Equal("x a top.U1|y b top.U1|clk clk top.u2|z q top.u2|s sum top.U1 d top.u2|c co top.U1 en top.u2",
-            Join(root.Element("Signals"), s => s.Element("Name").Value + " " + string.Join(" ", s.Descendants("Map").Select(m => Fields(m, "Portname", "ModulePath")))));
+            Signals(root));
         // The configuration specification binds u2 (component store) to entity reg, so reg is no top entity.
         Assert.Equal("reg", parser.Architectures.Last().Instances[1].Entity.Name);
+    }
+
+    [Fact]
+    public void InstancesOfAStructuralEntityNestUnderItsInstance()
+    {
+        XElement root = Parse(@"entity leaf is port (i : in bit); end leaf;
+entity mid is port (p : in bit); end mid;
+architecture s of mid is component leaf port (i : in bit); end component; begin l : leaf port map (p); end s;
+entity t is port (q : in bit); end t;
+architecture s of t is component mid port (p : in bit); end component; begin m : mid port map (q); end s;").GenerateXML2().Root;
+
+        Assert.Equal("t.m|t.m.l", Join(root.Element("Modules"), m => m.Element("Path").Value));
+        // mid's port p is a port of module t.m, so its signal reaches it there as well as l's port i.
+        Assert.Equal("p p t.m i t.m.l|q p t.m", Signals(root));
     }
 
     [Fact]
