@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using HDLVisualizer;
+using Xunit;
+
+public class ProgramTests
+{
+	static string Folder()
+	{
+		string folder = Path.Combine(Path.GetTempPath(), "hdlv-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		return folder;
+	}
+
+	const string Inverter = "library ieee;\nuse ieee.std_logic_1164.all;\nentity inv is\n  port (a : in std_logic; y : out std_logic);\nend inv;\narchitecture rtl of inv is\nbegin\n  y <= not a;\nend rtl;\n";
+
+	[Fact]
+	public void GhdlSyntaxReportsSuccessOnlyForAGoodFile()
+	{
+		string folder = Folder();
+		File.WriteAllText(Path.Combine(folder, "good.vhdl"), Inverter);
+		File.WriteAllText(Path.Combine(folder, "bad.vhdl"), "entity x is port (a : in bit) end;\n");
+		Assert.Contains("success", new Simulation().GHDLSyntax(Path.Combine(folder, "good.vhdl")));
+		string report = new Simulation().GHDLSyntax(Path.Combine(folder, "bad.vhdl"));
+		Assert.DoesNotContain("success", report);
+		Assert.Contains("missing \";\"", report);
+	}
+
+	[Fact]
+	public void SimulationWritesTheWaveformAndRefusesAMalformedTime()
+	{
+		string source = Path.Combine(Folder(), "tb.vhdl");
+		File.WriteAllText(source, Inverter + "library ieee;\nuse ieee.std_logic_1164.all;\nentity tb is\nend tb;\narchitecture sim of tb is\n  signal a, y : std_logic := '0';\nbegin\n  u1: entity work.inv port map (a => a, y => y);\n  a <= not a after 10 ns;\nend sim;\n");
+		Assert.Throws<ArgumentException>(() => new Simulation().GHDLSimulate(source, "100"));
+		Assert.False(File.Exists(Path.ChangeExtension(source, ".vcd")));
+		string report = new Simulation().GHDLSimulate(source, "100ns");
+		Assert.Contains("Top entity: tb", report);
+		Assert.Contains("$var", File.ReadAllText(Path.ChangeExtension(source, ".vcd")));
+	}
+
+	static T Field<T>(main window, string name)
+	{
+		return (T)typeof(main).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
+	}
+
+	[Fact]
+	public void NewMakesAnUnsavedTabAndSaveWritesAnOpenedFile()
+	{
+		using (main window = new main())
+		{
+			TabControl tabs = Field<TabControl>(window, "SourceFiles");
+			Field<ToolStripMenuItem>(window, "vHDLSourceToolStripMenuItem").PerformClick();
+			Assert.Equal("Untitled-VHDL.vhdl*", tabs.SelectedTab.Text);
+			Assert.Equal("unsaved", tabs.SelectedTab.Name);
+
+			// The tab as File > Open leaves it, then edited.
+			string path = Path.Combine(Folder(), "inv.vhdl");
+			tabs.SelectedTab.Name = path;
+			tabs.SelectedTab.Text = "inv.vhdl*";
+			tabs.SelectedTab.Controls[0].Text = Inverter;
+			Field<ToolStripMenuItem>(window, "saveToolStripMenuItem").PerformClick();
+			Assert.Equal(Inverter, File.ReadAllText(path));
+			Assert.Equal(path, tabs.SelectedTab.Name);
+			Assert.DoesNotContain("*", tabs.SelectedTab.Text);
+		}
+	}
+}
