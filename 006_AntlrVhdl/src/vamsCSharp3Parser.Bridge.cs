@@ -1,4 +1,4 @@
-// Stand-in adapter (not generated): the parser files were generated for the ANTLR 3.0 (006) and
+// Adapter (not generated): the parser files were generated for the ANTLR 3.0 (006) and
 // 3.1 (001) C# runtimes; this file maps the names they use onto NuGet Antlr3.Runtime 3.5.1.
 using System.Collections.Generic;
 using Antlr.Runtime;

@@ -1,4 +1,4 @@
-// Stand-in (not generated): the tables of DFA145 (decision of interface_declaration, class in
+// Not generated: the tables of DFA145 (decision of interface_declaration, class in
 // vamsCSharp3Parser.56.cs, special-state handler in vamsCSharp3Parser.54.cs), the dfa145 field and
 // InitializeCyclicDFAs, which the constructor calls.
 //

@@ -1,4 +1,4 @@
-// Stand-in (not generated): FOLLOW sets the rules pass to Match/PushFollow but no file gives data
+// Not generated: FOLLOW sets the rules pass to Match/PushFollow but no file gives data
 // for. They serve only error recovery (resynchronising after a syntax error), so they are empty.
 using Antlr.Runtime;
 
