@@ -66,4 +66,27 @@ public class ProgramTests
 			Assert.DoesNotContain("*", tabs.SelectedTab.Text);
 		}
 	}
+	[Fact]
+	public void GenerateXhdlThenVisualizeDrawsTheDesign()
+	{
+		string folder = Folder();
+		File.WriteAllText(Path.Combine(folder, "pair.vhdl"), Inverter + "library ieee;\nuse ieee.std_logic_1164.all;\nentity pair is\n  port (i : in std_logic; o : out std_logic);\nend pair;\narchitecture structure of pair is\n  component inv\n    port (a : in std_logic; y : out std_logic);\n  end component;\n  signal m : std_logic;\nbegin\n  u1 : inv port map (a => i, y => m);\n  u2 : inv port map (m, o);\nend structure;\n");
+		using (main window = new main())
+		{
+			TabControl tabs = Field<TabControl>(window, "SourceFiles");
+			TabPage source = new TabPage("pair.vhdl");
+			source.Name = Path.Combine(folder, "pair.vhdl");
+			tabs.TabPages.Add(source);
+			tabs.SelectedTab = source;
+			Field<ToolStripMenuItem>(window, "parseToolStripMenuItem").PerformClick();
+			Assert.Equal("pair.xhdl", tabs.SelectedTab.Text);
+			Assert.Contains("<Path>pair.u2</Path>", File.ReadAllText(Path.Combine(folder, "pair.xhdl")));
+
+			int before = main.Diagram1.Shapes.Count;
+			Field<ToolStripMenuItem>(window, "visualizeToolStripMenuItem").PerformClick();
+			Assert.Equal(new[] { "u1", "u2" }, main.ModulesList.ConvertAll(m => m.GetName()));
+			// A box and a label per module, a square and a triangle per port, a line per signal.
+			Assert.Equal(2 * 2 + 4 * 2 + main.SignalsList.Count, main.Diagram1.Shapes.Count - before);
+		}
+	}
 }
