@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using HDLVisualizer;
@@ -82,11 +83,22 @@ public class ProgramTests
 			Assert.Equal("pair.xhdl", tabs.SelectedTab.Text);
 			Assert.Contains("<Path>pair.u2</Path>", File.ReadAllText(Path.Combine(folder, "pair.xhdl")));
 
-			int before = main.Diagram1.Shapes.Count;
 			Field<ToolStripMenuItem>(window, "visualizeToolStripMenuItem").PerformClick();
 			Assert.Equal(new[] { "u1", "u2" }, main.ModulesList.ConvertAll(m => m.GetName()));
 			// A box and a label per module, a square and a triangle per port, a line per signal.
-			Assert.Equal(2 * 2 + 4 * 2 + main.SignalsList.Count, main.Diagram1.Shapes.Count - before);
+			Assert.Equal(2 * 2 + 4 * 2 + main.SignalsList.Count, main.Diagram1.Shapes.Count);
+
+			// A second design in the same window replaces the first on the diagram.
+			File.WriteAllText(Path.Combine(folder, "solo.vhdl"), Inverter + "entity solo is\n  port (i : in bit; o : out bit);\nend solo;\narchitecture structure of solo is\nbegin\n  w1 : entity work.inv port map (a => i, y => o);\nend structure;\n");
+			TabPage second = new TabPage("solo.vhdl");
+			second.Name = Path.Combine(folder, "solo.vhdl");
+			tabs.TabPages.Add(second);
+			tabs.SelectedTab = second;
+			Field<ToolStripMenuItem>(window, "parseToolStripMenuItem").PerformClick();
+			Field<ToolStripMenuItem>(window, "visualizeToolStripMenuItem").PerformClick();
+			Assert.Equal(new[] { "w1" }, main.ModulesList.ConvertAll(m => m.GetName()));
+			Assert.Equal(1 * 2 + 2 * 2 + main.SignalsList.Count, main.Diagram1.Shapes.Count);
+			Assert.Equal(new[] { "w1" }, main.Diagram1.Shapes.OfType<Dataweb.NShape.GeneralShapes.Text>().Select(t => t.Text).Where(t => !string.IsNullOrEmpty(t)));
 		}
 	}
 }

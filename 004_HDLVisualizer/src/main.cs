@@ -555,9 +555,12 @@ namespace HDLVisualizer
 		private void visualizeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// The shared static module, port and signal lists are filled afresh from the selected
-			// xHDL tab's file.
+			// xHDL tab's file, and the shared diagram's shapes are cleared, so only that design is drawn.
 			if (SourceFiles.SelectedTab.Text.IndexOf(".xhdl") != -1)
+			{
 				XHDLReader.Read(XDocument.Load(SourceFiles.SelectedTab.Name), ModulesList, PortsList, SignalsList);
+				Diagram1.Shapes.Clear();
+			}
 			Generator.SetModulesPosition(ref ModulesList);
 			Generator.SetPortsPostion(ref ModulesList);
 			Initializator.VisualizeModules(ref ModulesList);
