@@ -26,9 +26,9 @@ namespace Antlr.Vhdl
             {
                 return vystup + tree.Text + "\n";
             }
-            // Inner nodes print their token text, so a node without a token would fail here.
-            // Leaves use tree.Text instead.
-            textUzla = vystup + tree.Token.Text + "\n";
+            // Inner nodes print their token text, which is empty for a node without a token.
+            // Leaves use tree.Text as well.
+            textUzla = vystup + tree.Text + "\n";
             for(i = 0;i<tree.ChildCount;i++)
             {
                 textUzla += TreeToString(hlbka + 1, (CommonTree)tree.GetChild(i));
