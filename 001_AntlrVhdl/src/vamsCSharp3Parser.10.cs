@@ -88,6 +88,7 @@ public partial class vamsCSharp3Parser : Parser {
 			{
 			// vamsC-sharp3Parser.g:212:6: ( QUANTITY )?
 			// vamsC-sharp3Parser.g:0:0: QUANTITY
+			if ( (input.LA(1) == QUANTITY) )
 			{
 			qty=(IToken)Match(input,QUANTITY,FOLLOW_QUANTITY_in_interface_quantity_declaration8343); if (state.failed) return retval; 
 			if ( (state.backtracking==0) ) stream_QUANTITY.Add(qty);
@@ -580,6 +581,7 @@ public partial class vamsCSharp3Parser : Parser {
 			{
 			// vamsC-sharp3Parser.g:237:7: ( TERMINAL )?
 			// vamsC-sharp3Parser.g:0:0: TERMINAL
+			if ( (input.LA(1) == TERMINAL) )
 			{
 			// The TERMINAL token is recorded only for the rewrite streams. It is not part of the
 			// rewrite, so the terminal tree holds just the names and the subnature.
