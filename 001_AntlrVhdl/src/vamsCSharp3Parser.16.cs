@@ -264,7 +264,7 @@ namespace Antlr.Vhdl
                 this.adaptor.AddChild(root_1, stream_condition.NextTree());
                 this.adaptor.AddChild(root_1, stream_simultaneous_statement_part.NextTree());
                 // ( ELSIF condition simultaneous_statement_part )*
-                while ( stream_ELSIF.HasNext() || stream_condition.HasNext() || stream_simultaneous_statement_part.HasNext() )
+                while ( stream_ELSIF.HasNext() || stream_condition.HasNext() )
                 {
                     this.adaptor.AddChild(root_1, stream_ELSIF.NextNode());
                     this.adaptor.AddChild(root_1, stream_condition.NextTree());
@@ -273,9 +273,8 @@ namespace Antlr.Vhdl
                 }
                 stream_ELSIF.Reset();
                 stream_condition.Reset();
-                stream_simultaneous_statement_part.Reset();
                 // ( ELSE simultaneous_statement_part )?
-                if ( stream_simultaneous_statement_part.HasNext() || stream_ELSE.HasNext() )
+                if ( stream_ELSE.HasNext() )
                 {
                     this.adaptor.AddChild(root_1, stream_ELSE.NextNode());
                     this.adaptor.AddChild(root_1, stream_simultaneous_statement_part.NextTree());
