@@ -99,6 +99,15 @@ public class ProgramTests
 			Assert.Equal(new[] { "w1" }, main.ModulesList.ConvertAll(m => m.GetName()));
 			Assert.Equal(1 * 2 + 2 * 2 + main.SignalsList.Count, main.Diagram1.Shapes.Count);
 			Assert.Equal(new[] { "w1" }, main.Diagram1.Shapes.OfType<Dataweb.NShape.GeneralShapes.Text>().Select(t => t.Text).Where(t => !string.IsNullOrEmpty(t)));
+
+			// A .vhd file, which File > Open offers beside .vhdl, goes through the VHDL parser too.
+			File.Copy(Path.Combine(folder, "pair.vhdl"), Path.Combine(folder, "copy.vhd"));
+			TabPage shortName = new TabPage("copy.vhd");
+			shortName.Name = Path.Combine(folder, "copy.vhd");
+			tabs.TabPages.Add(shortName);
+			tabs.SelectedTab = shortName;
+			Field<ToolStripMenuItem>(window, "parseToolStripMenuItem").PerformClick();
+			Assert.Contains("<Path>pair.u2</Path>", File.ReadAllText(Path.Combine(folder, "copy.xhdl")));
 		}
 	}
 }

@@ -454,9 +454,9 @@ namespace HDLVisualizer
 
 		private void parseToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// The source kind comes from the last character of the tab text: 'l' for .vhdl and 'v'
-			// for .v. The parsers read the file from disk, so unsaved edits are not included.
-			if (SourceFiles.SelectedTab.Text[SourceFiles.SelectedTab.Text.Length - 1] == 'l')
+			// The source kind comes from the end of the tab text: 'l' for .vhdl, ".vhd" for .vhd and
+			// 'v' for .v. The parsers read the file from disk, so unsaved edits are not included.
+			if (SourceFiles.SelectedTab.Text[SourceFiles.SelectedTab.Text.Length - 1] == 'l' || SourceFiles.SelectedTab.Text.EndsWith(".vhd"))
 			{
 				VHDLToXML Parser = new VHDLToXML();
 				TextReader objReader = new StreamReader(SourceFiles.SelectedTab.Name);
@@ -517,7 +517,7 @@ namespace HDLVisualizer
 
 		private void simulateToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			if (SourceFiles.SelectedTab.Text[SourceFiles.SelectedTab.Text.Length - 1] == 'l')
+			if (SourceFiles.SelectedTab.Text[SourceFiles.SelectedTab.Text.Length - 1] == 'l' || SourceFiles.SelectedTab.Text.EndsWith(".vhd"))
 			{
 				frmsimtime simulation = new frmsimtime();
 				simulation.Name = SourceFiles.SelectedTab.Name;
