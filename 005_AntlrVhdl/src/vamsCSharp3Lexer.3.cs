@@ -94,9 +94,9 @@ public partial class vamsCSharp3Lexer : Lexer {
             // Manual/VamsVhdlLexer.g:1830:5: ( ( FUNCTION | IF | CASE | GENERATE | GENERIC | PORT | LETTER | BODY | NATURE | UNTIL | ENTITY | WAIT | REQ_PROVIDES | ON | WITH | SELECT | SLL | SRL | SLA | SRA | ROL | ROR )+ )
             // Manual/VamsVhdlLexer.g:1832:5: ( FUNCTION | IF | CASE | GENERATE | GENERIC | PORT | LETTER | BODY | NATURE | UNTIL | ENTITY | WAIT | REQ_PROVIDES | ON | WITH | SELECT | SLL | SRL | SLA | SRA | ROL | ROR )+
             {
-            	// The set is tested as two ranges of symbol codes, so the rule depends on those
-            	// codes staying contiguous: FUNCTION through NATURE, and WAIT through ROL.
-            	if ( (input.LA(1) >= FUNCTION && input.LA(1) <= NATURE) || (input.LA(1) >= WAIT && input.LA(1) <= ROL) ) 
+            	// The set is tested as two ranges of symbol codes plus SELECT, so the rule depends on
+            	// those codes staying contiguous: FUNCTION through NATURE, and WAIT through ROL.
+            	if ( (input.LA(1) >= FUNCTION && input.LA(1) <= NATURE) || input.LA(1) == SELECT || (input.LA(1) >= WAIT && input.LA(1) <= ROL) ) 
             	{
             	    input.Consume();
             	    failed = false;
