@@ -828,7 +828,7 @@ public vamsCSharp3Parser.nature_declaration_return nature_declaration() {
         IS34 = (IToken)input.LT(1);
         // This matches the keyword between the nature name and its definition. The collected token
         // is not used in the rewritten tree.
-        Match(input,9,FOLLOW_IS_in_nature_declaration9411); if (failed) return retval; 
+        Match(input,IS,FOLLOW_IS_in_nature_declaration9411); if (failed) return retval; 
         if ( (backtracking==0) ) stream_IS.Add(IS34);
 
         PushFollow(FOLLOW_nature_definition_in_nature_declaration9413);
