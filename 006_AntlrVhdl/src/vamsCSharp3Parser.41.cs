@@ -243,7 +243,7 @@ public partial class vamsCSharp3Parser : Parser
 
             // The first token alone picks the alternative. PACKAGE picks package_body, the other
             // token tested here picks architecture_body, and any other token is a syntax error.
-            if ( (LA293_0 == 4) )
+            if ( (LA293_0 == ARCHITECTURE) )
             {
                 alt293 = 1;
             }
