@@ -315,6 +315,7 @@ public partial class vamsCSharp3Parser : Parser {
         RewriteRuleTokenStream stream_COMMA = new RewriteRuleTokenStream(adaptor,"token COMMA");
         RewriteRuleTokenStream stream_RETURN = new RewriteRuleTokenStream(adaptor,"token RETURN");
         RewriteRuleSubtreeStream stream_name = new RewriteRuleSubtreeStream(adaptor,"rule name");
+        RewriteRuleSubtreeStream stream_ret = new RewriteRuleSubtreeStream(adaptor,"rule ret");
         try 
     	{
             // C:\\vhdlparser\\grammar2.1\\vams.g:1203:9: ( LBRACKET ( name ( COMMA name )* )? ( RETURN name )? RBRACKET -> ^( T_signature ( ( name )+ )? ( RETURN name )? ) )
@@ -395,11 +396,11 @@ public partial class vamsCSharp3Parser : Parser {
 
             	        	PushFollow(FOLLOW_name_in_signature12892);
             	        	// The return type is kept under the label "ret", but only its tree is
-            	        	// used, through stream_name.
+            	        	// used, through stream_ret.
             	        	ret = name();
             	        	followingStackPointer_--;
             	        	if (failed) return retval; 
-            	        	if ( backtracking == 0 ) stream_name.Add(ret.Tree);
+            	        	if ( backtracking == 0 ) stream_ret.Add(ret.Tree);
 
             	        }
             	        break;
@@ -445,14 +446,14 @@ public partial class vamsCSharp3Parser : Parser {
             	        }
             	        stream_name.Reset();
             	        // C:\\vhdlparser\\grammar2.1\\vams.g:1207:42: ( RETURN name )?
-            	        if ( stream_RETURN.HasNext() || stream_name.HasNext() )
+            	        if ( stream_RETURN.HasNext() || stream_ret.HasNext() )
             	        {
             	            adaptor.AddChild(root_1, stream_RETURN.Next());
-            	            adaptor.AddChild(root_1, stream_name.Next());
+            	            adaptor.AddChild(root_1, stream_ret.Next());
 
             	        }
             	        stream_RETURN.Reset();
-            	        stream_name.Reset();
+            	        stream_ret.Reset();
 
             	        adaptor.AddChild(root_0, root_1);
             	        }
