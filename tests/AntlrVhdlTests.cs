@@ -47,6 +47,12 @@ end Struct;";
         Assert.Equal(new[] { "U1", "U2" }, labels);
         Assert.Equal(new[] { "IN", "in", "OUT" }, All(tree, vamsCSharp3Parser.T_mode).Take(3).Select(m => m.GetChild(0).Text));
         Assert.Equal(3, All(tree, vamsCSharp3Parser.T_formal_part).Count);
+
+        // A simultaneous if with ELSIF and ELSE branches keeps each branch's part in order.
+        var amsIf = All(Parse("architecture a of e is begin if c use x == y; elsif d use x == w; else x == z; end use; end a;", out errors),
+            vamsCSharp3Parser.T_simultaneous_if_statement).Single();
+        Assert.Equal(0, errors);
+        Assert.Equal(new[] { "c", "xy", "elsif", "d", "xw", "else", "xz" }, Enumerable.Range(0, amsIf.ChildCount).Select(i => amsIf.GetChild(i).ToMyString()));
     }
 
     [Fact]

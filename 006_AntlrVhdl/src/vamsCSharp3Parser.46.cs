@@ -506,11 +506,11 @@ namespace Antlr.Vhdl{
     	            // the IF branch. They must be taken before the ELSIF loop because the streams
     	            // hand out elements in the order they were added during matching.
     	            adaptor.AddChild(root_1, stream_simultaneous_statement_part.Next());
-    	            // The loop runs while any of the three streams still has elements, and each
+    	            // The loop runs while the ELSIF stream still has elements, and each
     	            // pass takes one ELSIF, one condition and one part. If the counts fall out of
     	            // step, Next on an exhausted stream ends the rewrite with an exception rather
     	            // than building a partial tree.
-    	            while ( stream_simultaneous_statement_part.HasNext()||stream_condition.HasNext()||stream_ELSIF.HasNext() )
+    	            while ( stream_ELSIF.HasNext() )
     	            {
     	                adaptor.AddChild(root_1, stream_ELSIF.Next());
     	                adaptor.AddChild(root_1, stream_condition.Next());
@@ -522,10 +522,10 @@ namespace Antlr.Vhdl{
     	            stream_ELSIF.Reset();
     	            
     	            // D:\\DropBox\\Code\\VAMS_Parser_VHDLReferenced\\AntlrForVAMS\\vamsCSharp3.g:158:12: ( ELSE simultaneous_statement_part )?
-    	            if ( stream_ELSE.HasNext()||stream_simultaneous_statement_part.HasNext() )
+    	            if ( stream_ELSE.HasNext() )
     	            {
     	                adaptor.AddChild(root_1, stream_ELSE.Next());
-    	                adaptor.AddChild(root_1, stream_simultaneous_statement_part.Next());
+    	                adaptor.AddChild(root_1, simultaneous_statement_part231.Tree);
     	            
     	            }
     	            stream_ELSE.Reset();
