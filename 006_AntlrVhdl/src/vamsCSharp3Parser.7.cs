@@ -726,9 +726,13 @@ public partial class vamsCSharp3Parser : Parser
             	Match(input,END,FOLLOW_END_in_block_statement3901); if (failed) return retval; 
             	if ( backtracking == 0 ) stream_END.Add(END272);
 
+            	// VHDLParser.g:640:7: ( BLOCK )?
+            	if ( (input.LA(1) == BLOCK) )
+            	{
             	BLOCK273 = (IToken)input.LT(1);
             	Match(input,BLOCK,FOLLOW_BLOCK_in_block_statement3903); if (failed) return retval; 
             	if ( backtracking == 0 ) stream_BLOCK.Add(BLOCK273);
+            	}
 
             	// VHDLParser.g:640:14: ( identifier )?
             	int alt1058 = 2;
