@@ -36,6 +36,7 @@ endmodule
 module mid (din, en, dout);
   input [3:0] din; input en; output [3:0] dout;
   wire [3:0] t;
+  wire [3:0] d2 = din; // an initial value that reads a port
   wire e1;
   assign e1 = en;
   leaf_and u_and (.a(din), .b(e1), .y(t));

@@ -445,11 +445,11 @@ namespace VerilogToXML
                 index += 5;
             }
 
-            // A delay token is stepped over as one token; its inner parenthesis test compares the
-            // same token against LPAREN, so only the else path runs.
+            // A delay token is stepped over as one token, together with a parenthesised value
+            // list that follows it.
             if (tree.GetChild(index).Type == VerilogToken.DELAY)
             {
-                if (tree.GetChild(index).Type == VerilogToken.LPAREN)
+                if (tree.GetChild(index + 1).Type == VerilogToken.LPAREN)
                     do { } while (tree.GetChild(index++).Type != VerilogToken.RPAREN);
                 else
                 {
@@ -491,6 +491,8 @@ namespace VerilogToXML
                     do { index++; }
                     while (
                         IsInNetList(tree.GetChild(index).Text) ||
+                        tree.GetChild(index).Type == VerilogToken.SimpleIdentifierNoDollar ||
+                        tree.GetChild(index).Type == VerilogToken.EscapedIdentifier ||
                         tree.GetChild(index).Type == VerilogToken.OPERATOR2 ||
                         tree.GetChild(index).Type == VerilogToken.OPERATOR1 ||
                         tree.GetChild(index).Type == VerilogToken.OPERATOR5 ||
