@@ -1,5 +1,5 @@
 // Stand-in for the NShape diagram library, written from this project's callers
-// (004_HDLVisualizer/src/main.cs). It is not the library.
+// (HDLVisualizer/src/main.cs). It is not the library.
 namespace Dataweb.NShape.Controllers
 {
     /// <summary>

@@ -1,5 +1,5 @@
 // Stand-in for the NShape diagram library, written from this project's callers
-// (004_HDLVisualizer/src/main.cs). It is not the library: it only shows a diagram, with no editing.
+// (HDLVisualizer/src/main.cs). It is not the library: it only shows a diagram, with no editing.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,5 +1,5 @@
 // Stand-in for the NShape diagram library, written from this project's callers
-// (003_GraphicalObjects/src/ComponentList.cs, 004_HDLVisualizer/src/main.cs). It is not the library.
+// (GraphicalObjects/src/ComponentList.cs, HDLVisualizer/src/main.cs). It is not the library.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,5 +1,5 @@
 // Stand-in for the NShape diagram library, written from this project's callers
-// (003_GraphicalObjects/src/ComponentList.cs). It is not the library.
+// (GraphicalObjects/src/ComponentList.cs). It is not the library.
 using System.Drawing;
 
 namespace Dataweb.NShape.Advanced

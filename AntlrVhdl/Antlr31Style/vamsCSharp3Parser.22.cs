@@ -9,7 +9,7 @@ namespace Antlr.Vhdl {
 
 	public partial class vamsCSharp3Parser : Parser
 	{
-#if false // stand twice: 006 vamsCSharp3Parser.53.cs builds these fragments
+#if false // stand twice: src/vamsCSharp3Parser.53.cs builds these fragments
 		/// <summary>
 		/// Fragment for a syntactic predicate. It parses subprogram_declaration only to test
 		/// whether it matches. It has effect only through a wrapper that marks and rewinds the
@@ -995,7 +995,7 @@ namespace Antlr.Vhdl {
 			}
 		}
 
-#if false // 3.1-style wrappers, not called; the build's synpredN() wrappers are in 006 vamsCSharp3Parser.Synpreds.cs
+#if false // 3.1-style wrappers, not called; the build's synpredN() wrappers are in src/vamsCSharp3Parser.Synpreds.cs
 		// $ANTLR start synpred32_vamsCSharp3
 		public bool synpred32_vamsCSharp3() {
 			// Runs the fragment as a trial parse and reports only whether it matched. Raising

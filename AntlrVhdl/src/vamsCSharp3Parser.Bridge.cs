@@ -1,5 +1,5 @@
-// Adapter (not generated): the parser files were generated for the ANTLR 3.0 (006) and
-// 3.1 (001) C# runtimes; this file maps the names they use onto NuGet Antlr3.Runtime 3.5.1.
+// Adapter (not generated): the parser files were generated for the ANTLR 3.0 (src) and
+// 3.1 (Antlr31Style) C# runtimes; this file maps the names they use onto NuGet Antlr3.Runtime 3.5.1.
 using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
@@ -32,7 +32,7 @@ namespace Antlr.Vhdl
         }
     }
 
-    /// <summary>The 3.1 state names the 001 rules use, over the 3.5.1 shared state.</summary>
+    /// <summary>The 3.1 state names the Antlr31Style rules use, over the 3.5.1 shared state.</summary>
     public sealed class SharedStateBridge
     {
         internal readonly RecognizerSharedState shared;
