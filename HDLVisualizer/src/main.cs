@@ -79,8 +79,7 @@ namespace HDLVisualizer
 
 		private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			frmAbout f1 = new frmAbout();
-			f1.ShowDialog(this);
+			new frmAbout().ShowDialog(this);
 		}
 
 		#region New
@@ -170,18 +169,18 @@ namespace HDLVisualizer
 				vhdlTabPage.Name = vhdlOpenFileDialog.FileName;
 				vhdlTabPage.Text = vhdlOpenFileDialog.SafeFileName;
 				SourceFiles.TabPages.Add(vhdlTabPage);
-				TextBox vhdlTab = new TextBox();
-				vhdlTab.Multiline = true;
-				vhdlTab.ScrollBars = ScrollBars.Both;
-				vhdlTab.Left = 0;
-				vhdlTab.Top = 0;
-				vhdlTab.Height = vhdlTabPage.Height;
-				vhdlTab.Width = vhdlTabPage.Width;
+				TextBox vhdlTabBox = new TextBox();
+				vhdlTabBox.Multiline = true;
+				vhdlTabBox.ScrollBars = ScrollBars.Both;
+				vhdlTabBox.Left = 0;
+				vhdlTabBox.Top = 0;
+				vhdlTabBox.Height = vhdlTabPage.Height;
+				vhdlTabBox.Width = vhdlTabPage.Width;
 				// The text is loaded before the TextChanged handler is attached, so loading a file
 				// does not add '*'.
-				vhdlTab.Text = vhdlFile.ReadToEnd();
-				vhdlTab.TextChanged += new EventHandler(textBox_TextChanged);
-				vhdlTabPage.Controls.Add(vhdlTab);
+				vhdlTabBox.Text = vhdlFile.ReadToEnd();
+				vhdlTabBox.TextChanged += new EventHandler(textBox_TextChanged);
+				vhdlTabPage.Controls.Add(vhdlTabBox);
 				SourceFiles.SelectedTab = vhdlTabPage;
 				vhdlFile.Close();
 				// Save stays disabled until the first edit adds '*'.
@@ -201,16 +200,16 @@ namespace HDLVisualizer
 				verilogTabPage.Text = verilogOpenFileDialog.SafeFileName;
 				verilogTabPage.Name = verilogOpenFileDialog.FileName;
 				SourceFiles.TabPages.Add(verilogTabPage);
-				TextBox verilogTab = new TextBox();
-				verilogTab.Multiline = true;
-				verilogTab.ScrollBars = ScrollBars.Both;
-				verilogTab.Left = 0;
-				verilogTab.Top = 0;
-				verilogTab.Height = verilogTabPage.Height;
-				verilogTab.Width = verilogTabPage.Width;
-				verilogTab.Text = verilogFile.ReadToEnd();
-				verilogTab.TextChanged += new EventHandler(textBox_TextChanged);
-				verilogTabPage.Controls.Add(verilogTab);
+				TextBox verilogTabBox = new TextBox();
+				verilogTabBox.Multiline = true;
+				verilogTabBox.ScrollBars = ScrollBars.Both;
+				verilogTabBox.Left = 0;
+				verilogTabBox.Top = 0;
+				verilogTabBox.Height = verilogTabPage.Height;
+				verilogTabBox.Width = verilogTabPage.Width;
+				verilogTabBox.Text = verilogFile.ReadToEnd();
+				verilogTabBox.TextChanged += new EventHandler(textBox_TextChanged);
+				verilogTabPage.Controls.Add(verilogTabBox);
 				SourceFiles.SelectedTab = verilogTabPage;
 				verilogFile.Close();
 				saveAsToolStripMenuItem.Enabled = true;
@@ -229,16 +228,16 @@ namespace HDLVisualizer
 				systemCTabPage.Text = systemCOpenFileDialog.SafeFileName;
 				systemCTabPage.Name = systemCOpenFileDialog.FileName;
 				SourceFiles.TabPages.Add(systemCTabPage);
-				TextBox systemCTab = new TextBox();
-				systemCTab.Multiline = true;
-				systemCTab.ScrollBars = ScrollBars.Both;
-				systemCTab.Left = 0;
-				systemCTab.Top = 0;
-				systemCTab.Height = systemCTabPage.Height;
-				systemCTab.Width = systemCTabPage.Width;
-				systemCTab.Text = systemCFile.ReadToEnd();
-				systemCTab.TextChanged += new EventHandler(textBox_TextChanged);
-				systemCTabPage.Controls.Add(systemCTab);
+				TextBox systemCTabBox = new TextBox();
+				systemCTabBox.Multiline = true;
+				systemCTabBox.ScrollBars = ScrollBars.Both;
+				systemCTabBox.Left = 0;
+				systemCTabBox.Top = 0;
+				systemCTabBox.Height = systemCTabPage.Height;
+				systemCTabBox.Width = systemCTabPage.Width;
+				systemCTabBox.Text = systemCFile.ReadToEnd();
+				systemCTabBox.TextChanged += new EventHandler(textBox_TextChanged);
+				systemCTabPage.Controls.Add(systemCTabBox);
 				SourceFiles.SelectedTab = systemCTabPage;
 				systemCFile.Close();
 				saveAsToolStripMenuItem.Enabled = true;
@@ -257,16 +256,16 @@ namespace HDLVisualizer
 				xHDLTabPage.Text = xHDLOpenFileDialog.SafeFileName;
 				xHDLTabPage.Name = xHDLOpenFileDialog.FileName;
 				SourceFiles.TabPages.Add(xHDLTabPage);
-				TextBox xHDLTab = new TextBox();
-				xHDLTab.Multiline = true;
-				xHDLTab.ScrollBars = ScrollBars.Both;
-				xHDLTab.Left = 0;
-				xHDLTab.Top = 0;
-				xHDLTab.Height = xHDLTabPage.Height;
-				xHDLTab.Width = xHDLTabPage.Width;
-				xHDLTab.Text = xHDLFile.ReadToEnd();
-				xHDLTab.TextChanged += new EventHandler(textBox_TextChanged);
-				xHDLTabPage.Controls.Add(xHDLTab);
+				TextBox xHDLTabBox = new TextBox();
+				xHDLTabBox.Multiline = true;
+				xHDLTabBox.ScrollBars = ScrollBars.Both;
+				xHDLTabBox.Left = 0;
+				xHDLTabBox.Top = 0;
+				xHDLTabBox.Height = xHDLTabPage.Height;
+				xHDLTabBox.Width = xHDLTabPage.Width;
+				xHDLTabBox.Text = xHDLFile.ReadToEnd();
+				xHDLTabBox.TextChanged += new EventHandler(textBox_TextChanged);
+				xHDLTabPage.Controls.Add(xHDLTabBox);
 				SourceFiles.SelectedTab = xHDLTabPage;
 				xHDLFile.Close();
 				saveAsToolStripMenuItem.Enabled = true;
@@ -313,8 +312,7 @@ namespace HDLVisualizer
 			// placeholder box makes an empty string get written.
 			if (SourceFiles.SelectedTab.Controls[0] is TextBox)
 				fileTextBox = (TextBox)SourceFiles.SelectedTab.Controls[0];
-			string fileText = fileTextBox.Text;
-			fileToWrite.Write(fileText);
+			fileToWrite.Write(fileTextBox.Text);
 			fileToWrite.Close();
 			// Example: "C:\hdl\adder.vhdl" gives "adder.vhdl". With no backslash, LastIndexOf
 			// returns -1 and the whole name is kept. Without the '*', the tab now counts as saved.
@@ -346,8 +344,7 @@ namespace HDLVisualizer
 			TextBox fileTextBox = new TextBox();
 			if (SourceFiles.SelectedTab.Controls[0] is TextBox)
 				fileTextBox = (TextBox)SourceFiles.SelectedTab.Controls[0];
-			string fileText = fileTextBox.Text;
-			fileToWrite.Write(fileText);
+			fileToWrite.Write(fileTextBox.Text);
 			fileToWrite.Close();
 			SourceFiles.SelectedTab.Text = fileName.Substring(fileName.LastIndexOf("\\") + 1, fileName.Length - fileName.LastIndexOf("\\") - 1);
 			SourceFiles.SelectedTab.Name = fileName;
@@ -403,8 +400,7 @@ namespace HDLVisualizer
 					TextBox fileTextBox = new TextBox();
 					if (sourceTab.Controls[0] is TextBox)
 						fileTextBox = (TextBox)sourceTab.Controls[0];
-					string fileText = fileTextBox.Text;
-					fileToWrite.Write(fileText);
+					fileToWrite.Write(fileTextBox.Text);
 					fileToWrite.Close();
 					saveAllToolStripMenuItem.Enabled = false;
 					saveToolStripMenuItem.Enabled = false;
@@ -439,8 +435,7 @@ namespace HDLVisualizer
 			// in Name, not the editor text.
 			if (SourceFiles.SelectedTab.Text.IndexOf(".vhd") != -1)
 			{
-				Simulation Simulation = new Simulation();
-				string message = Simulation.GHDLSyntax(SourceFiles.SelectedTab.Name);
+				string message = new Simulation().GHDLSyntax(SourceFiles.SelectedTab.Name);
 				// The result counts as clean only if the checker output contains "success".
 				if (message.IndexOf("success") != -1)
 					MessageBox.Show("REPORT: NO ERRORS !" + "\n" + message);
@@ -480,36 +475,36 @@ namespace HDLVisualizer
 			// The .xhdl is written next to the source. Example: Name "C:\hdl\adder.vhdl" and Text
 			// "adder.vhdl" give "C:\hdl\" + "adder.xhdl". This relies on Text being exactly the
 			// end of Name, so the tab must carry no '*'.
-			string Path = SourceFiles.SelectedTab.Name;
-			string Name = SourceFiles.SelectedTab.Text;
-			string temp;
-			temp = Path.Remove(Path.Length - Name.Length);
-			string temp2 = Name.Trim();
-			int pos = temp2.LastIndexOf('.');
-			string temp3 = temp2.Substring(0, pos);
-			temp3 = temp3 + ".xhdl";
-			temp = temp + temp3;
+			string sourcePath = SourceFiles.SelectedTab.Name;
+			string tabText = SourceFiles.SelectedTab.Text;
+			string xhdlPath;
+			xhdlPath = sourcePath.Remove(sourcePath.Length - tabText.Length);
+			string trimmedName = tabText.Trim();
+			int pos = trimmedName.LastIndexOf('.');
+			string xhdlFileName = trimmedName.Substring(0, pos);
+			xhdlFileName = xhdlFileName + ".xhdl";
+			xhdlPath = xhdlPath + xhdlFileName;
 			// If neither parser branch ran, XMLProject still holds the previous result or the
 			// empty initial document.
-			XMLProject.Save(temp);
-			StreamReader XmlStream = new StreamReader(temp);
-			TabPage XmlReaderTab = new TabPage();
-			XmlReaderTab.Text = temp3;
-			XmlReaderTab.Name = temp;
-			SourceFiles.TabPages.Add(XmlReaderTab);
-			TextBox XmlReader = new TextBox();
-			XmlReader.Multiline = true;
-			XmlReader.ScrollBars = ScrollBars.Both;
-			XmlReader.Left = 0;
-			XmlReader.Top = 0;
-			XmlReader.Height = XmlReaderTab.Height;
-			XmlReader.Width = XmlReaderTab.Width;
-			XmlReader.Text = XmlStream.ReadToEnd();
+			XMLProject.Save(xhdlPath);
+			StreamReader xhdlStream = new StreamReader(xhdlPath);
+			TabPage xhdlTabPage = new TabPage();
+			xhdlTabPage.Text = xhdlFileName;
+			xhdlTabPage.Name = xhdlPath;
+			SourceFiles.TabPages.Add(xhdlTabPage);
+			TextBox xhdlTabBox = new TextBox();
+			xhdlTabBox.Multiline = true;
+			xhdlTabBox.ScrollBars = ScrollBars.Both;
+			xhdlTabBox.Left = 0;
+			xhdlTabBox.Top = 0;
+			xhdlTabBox.Height = xhdlTabPage.Height;
+			xhdlTabBox.Width = xhdlTabPage.Width;
+			xhdlTabBox.Text = xhdlStream.ReadToEnd();
 			// No TextChanged handler is attached, so edits in this tab never add '*' or enable
 			// Save.
-			XmlReaderTab.Controls.Add(XmlReader);
-			SourceFiles.SelectedTab = XmlReaderTab;
-			XmlStream.Close();
+			xhdlTabPage.Controls.Add(xhdlTabBox);
+			SourceFiles.SelectedTab = xhdlTabPage;
+			xhdlStream.Close();
 		}
 
 		#endregion
