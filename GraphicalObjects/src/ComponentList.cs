@@ -231,7 +231,7 @@ namespace GraphicalObjects
         /// full print ends. If a print is interrupted by an exception, the depth stays changed for
         /// later prints.
         /// </summary>
-        private static int nodePrintCount = 0;
+        private static int printIndentDepth = 0;
 
         public void WriteToConsole()
         {
@@ -242,20 +242,20 @@ namespace GraphicalObjects
             else
             {
                 Console.WriteLine("NodePortName: {0} NextNodesCount: {1}", port.GetName(), list.Count);
-                for (int i = 0; i < nodePrintCount; i++)
+                for (int i = 0; i < printIndentDepth; i++)
                 {
                     Console.Write("\t");
                 }
                 Console.WriteLine("PortModulePath: {0}", port.GetModulePath());
             }
 
-            for (int i = 0; i < nodePrintCount; i++)
+            for (int i = 0; i < printIndentDepth; i++)
             {
                 Console.Write("\t");
             }
             Console.WriteLine("PosX: {0}, PosY: {1}, Width: {2}", x, y, width);
 
-            for (int i = 0; i < nodePrintCount; i++)
+            for (int i = 0; i < printIndentDepth; i++)
             {
                 Console.Write("\t");
             }
@@ -264,7 +264,7 @@ namespace GraphicalObjects
             // prints a marker character and keeps the level.
             if (list.Count > 1)
             {
-                nodePrintCount++;
+                printIndentDepth++;
                 Console.WriteLine();
             }
             else
@@ -290,7 +290,7 @@ namespace GraphicalObjects
                 // raised depth, so the number lines up with the parent.
                 if (list.Count > 1)
                 {
-                    for (int j = 0; j < nodePrintCount - 1; j++)
+                    for (int j = 0; j < printIndentDepth - 1; j++)
                     {
                         Console.Write("\t");
                     }
@@ -298,7 +298,7 @@ namespace GraphicalObjects
                 }
                 else
                 {
-                    for (int j = 0; j < nodePrintCount; j++)
+                    for (int j = 0; j < printIndentDepth; j++)
                     {
                         Console.Write("\t");
                     }
@@ -309,7 +309,7 @@ namespace GraphicalObjects
             }
 
             if (list.Count > 1)
-                nodePrintCount--;
+                printIndentDepth--;
             
         }
 
@@ -348,17 +348,17 @@ namespace GraphicalObjects
             return y;
         }
 
-        public Nodes GetNextNode(int Count)
+        public Nodes GetNextNode(int index)
         {
             // The list indexer throws for an index outside 0..count-1 before this check runs. The
             // check only catches null entries that were added.
-            if (list[Count] == null)
+            if (list[index] == null)
             {
                 return null;
             }
             else
             {
-                return list[Count];
+                return list[index];
             }
         }
 
@@ -771,7 +771,7 @@ namespace GraphicalObjects
 
         public void VisualizePorts(List<Ports> list)
         {
-            list.ForEach(Lport => { this.VisualizePort(ref Lport); });
+            list.ForEach(port => { this.VisualizePort(ref port); });
         }
 
         public void VisualizeSignal(ref Signals signal)
