@@ -80,8 +80,8 @@ namespace VerilogToXML
         private List<Module> _modules;
         private List<Primitive> _primitives;
         private VerilogCode _verilogcode;
-        private List<ModuleInstance> mi = new List<ModuleInstance>();
-        private List<string> mipath = new List<string>();
+        private List<ModuleInstance> _instances = new List<ModuleInstance>();
+        private List<string> _instancePaths = new List<string>();
 
         /// <summary>
         /// Verilog2XML class construct, add a Verilog file
@@ -133,12 +133,12 @@ namespace VerilogToXML
 
                 if (ProgressChanged != null) ProgressChanged(this, new System.EventArgs());
 
-                CommonTokenStream token = new CommonTokenStream(lex);
+                CommonTokenStream tokens = new CommonTokenStream(lex);
 
                 if (ProgressChanged != null) ProgressChanged(this, new System.EventArgs());
 
-                VerilogParser vp = new VerilogParser(token);
-                CommonTree tree = (CommonTree)vp.source_text().Tree;
+                VerilogParser parser = new VerilogParser(tokens);
+                CommonTree tree = parser.source_text().Tree;
                 int i = 0;
 
                 while (i < tree.Children.Count)
@@ -147,22 +147,22 @@ namespace VerilogToXML
                     // skipped wholesale; the inner loop steps i to the end token, and the i++
                     // below then moves past it. With no end token after the start, GetChild
                     // returns null and the loop throws.
-                    if (tree.GetChild(i).Type == 156) while (tree.GetChild(++i).Type != 157) ;
-                    if (tree.GetChild(i).Type == 158) while (tree.GetChild(++i).Type != 159) ;
-                    if (tree.GetChild(i).Type == 79) while (tree.GetChild(++i).Type != 80) ;
-                    if (tree.GetChild(i).Type == 81) while (tree.GetChild(++i).Type != 82) ;
-                    if (tree.GetChild(i).Type == 83) while (tree.GetChild(++i).Type != 84) ;
+                    if (tree.GetChild(i).Type == VerilogParser.GENERATE) while (tree.GetChild(++i).Type != VerilogParser.ENDGENERATE) ;
+                    if (tree.GetChild(i).Type == VerilogParser.BEGIN) while (tree.GetChild(++i).Type != VerilogParser.END) ;
+                    if (tree.GetChild(i).Type == VerilogParser.FUNCTION) while (tree.GetChild(++i).Type != VerilogParser.ENDFUNCTION) ;
+                    if (tree.GetChild(i).Type == VerilogParser.TASK) while (tree.GetChild(++i).Type != VerilogParser.ENDTASK) ;
+                    if (tree.GetChild(i).Type == VerilogParser.SPECIFY) while (tree.GetChild(++i).Type != VerilogParser.ENDSPECIFY) ;
 
                     // Token type 0 marks a child the grammar could not classify, so parsing stops
                     // rather than emitting a partial hierarchy.
-                    if (tree.GetChild(i).Type == 0) throw new System.Exception("Error: Unsupported Verilog language construction!\r\n:" + tree.GetChild(i) + "\r\nText: " + tree.GetChild(i).Text);
+                    if (tree.GetChild(i).Type == VerilogParser.INVALID) throw new System.Exception("Error: Unsupported Verilog language construction!\r\n:" + tree.GetChild(i) + "\r\nText: " + tree.GetChild(i).Text);
 
-                    if (tree.GetChild(i).Type == 67)
+                    if (tree.GetChild(i).Type == VerilogParser.MODULE)
                     {
                         // ChildIndex equals i here, since the node is a direct child of tree.
                         AddModule(tree, tree.GetChild(i).ChildIndex);
                     }
-                    if (tree.GetChild(i).Type == 73)
+                    if (tree.GetChild(i).Type == VerilogParser.PRIMITIVE)
                     {
                         AddPrimitive(tree, tree.GetChild(i).ChildIndex);
                     }
@@ -190,32 +190,32 @@ namespace VerilogToXML
         /// <param name="index">Verilog Syntax Tree child index</param>
         private int AddModule(CommonTree tree, int index)
         {
-            Module module_temp = new Module(tree.GetChild(index + 1).Text, index, tree);
+            Module newModule = new Module(tree.GetChild(index + 1).Text, index, tree);
 
             try
             {
-                module_temp.ParsePortRegNet(tree, index + 3);
+                newModule.ParsePortRegNet(tree, index + 3);
             }
             catch (System.Exception e)
             {
                 throw e;
             }
-            _modules.Add(module_temp);
+            _modules.Add(newModule);
             return _modules.Count;
         }
 
         private int AddPrimitive(CommonTree tree, int index)
         {
-            Primitive tp = new Primitive(tree.GetChild(index + 1).Text, index, tree);
+            Primitive primitive = new Primitive(tree.GetChild(index + 1).Text, index, tree);
             try
             {
-                tp.ParsePort(tree, index + 3);
+                primitive.ParsePort(tree, index + 3);
             }
             catch (System.Exception e)
             {
                 throw e;
             }
-            _primitives.Add(tp);
+            _primitives.Add(primitive);
             return _primitives.Count;
         }
 
@@ -256,21 +256,21 @@ namespace VerilogToXML
 
             // Scans from the token after the module name up to the token of type 69 or until fewer
             // than three tokens remain, since the test below reads i + 1 and i + 2.
-            for (int i = index + 2; ((ITree)tree.Children[i]).Type != 69 && i + 2 < tree.ChildCount; ++i)
+            for (int i = index + 2; tree.Children[i].Type != VerilogParser.ENDMODULE && i + 2 < tree.ChildCount; ++i)
             {
                 // A module instance is taken as two identifiers followed by a token of type 5, and
                 // only when the first identifier names a module already collected by Parse;
                 // instances of modules declared in no added file are dropped.
-                if (tree.GetChild(i).Type == 19 &&
-                    tree.GetChild(i + 1).Type == 19 &&
-                    tree.GetChild(i + 2).Type == 5 &&
+                if (tree.GetChild(i).Type == VerilogParser.ID &&
+                    tree.GetChild(i + 1).Type == VerilogParser.ID &&
+                    tree.GetChild(i + 2).Type == VerilogParser.LPAREN &&
                     GetModule(tree.GetChild(i).Text) != null)
                 {
                     module.ParseModuleInstance(tree, i, GetModule(tree.GetChild(i).Text));
                 }
                 // Primitive instances need only a known primitive name, so no lookahead is
                 // checked.
-                if (tree.GetChild(i).Type == 19 && GetPrimitive(tree.GetChild(i).Text) != null)
+                if (tree.GetChild(i).Type == VerilogParser.ID && GetPrimitive(tree.GetChild(i).Text) != null)
                 {
                     module.ParsePrimitiveInstance(tree, i, GetPrimitive(tree.GetChild(i).Text));
                 }
@@ -283,70 +283,68 @@ namespace VerilogToXML
         /// </summary>
         private List<Module> getTopModules()
         {
-            List<Module> ltemp = new List<Module>();
-            bool mark = true;
+            List<Module> topModules = new List<Module>();
+            bool isTop = true;
             foreach (Module m1 in _modules)
             {
-                mark = true;
+                isTop = true;
                 foreach (Module m2 in _modules)
                 {
                     foreach (ModuleInstance ins in m2.ModuleInstanceList)
                     {
                         if (ins.Module.Name == m1.Name)
                         {
-                            mark = false;
+                            isTop = false;
                             break;
                         }
                     }
                 }
-                if (mark) ltemp.Add(m1);
+                if (isTop) topModules.Add(m1);
             }
-            return ltemp;
+            return topModules;
         }
 
 
         /// <summary>
-        /// Generate XVerilog XML
+        /// Generate the xHDL document
         /// </summary>
-        /// <returns>XVerilog XML</returns>
+        /// <returns>xHDL document</returns>
         public XDocument GenerateXVerilogXML()
         {
             List<XElement> modules = new List<XElement>();
             List<XElement> ports = new List<XElement>();
             List<XElement> signals = new List<XElement>();
-            List<Module> top = getTopModules();
-            foreach (Module m in top)
+            foreach (Module m in getTopModules())
             {
-                // Fills mi and mipath in matching order, so mipath[t] is the path of mi[t]. Both
-                // lists are fields and are never cleared, so a second call appends the same
-                // instances again.
+                // Fills _instances and _instancePaths in matching order, so _instancePaths[i] is
+                // the path of _instances[i]. Both lists are fields and are never cleared, so a
+                // second call appends the same instances again.
                 AddInstances(m, m.Name);
             }
-            // t walks mi and mipath in step and advances once per instance.
-            int t = 0;
+            // instanceIndex walks _instances and _instancePaths in step and advances once per
+            // instance.
+            int instanceIndex = 0;
 
-            foreach (ModuleInstance mi_temp in mi)
+            foreach (ModuleInstance instance in _instances)
             {
                 // Each net with at least one connection gives one Signal; a net whose connections
                 // select different bits may give several.
-                int net_mark = 0;
-
-                foreach (Net net in mi_temp.Module.NetList)
+                foreach (Net net in instance.Module.NetList)
                 {
 
                     // check net unconnected
                     if (net.Connections.Count > 0)
                     {
-                        List<XElement> ll = new List<XElement>();
-                        List<bool> lb = new List<bool>();
+                        List<XElement> maps = new List<XElement>();
+                        List<bool> firstBits = new List<bool>();
                         List<bool> connected_bit = new List<bool>();
                         bool flag = false;
 
-                        // lb holds the bit selection of the first connection in the current group,
-                        // and connected_bit the union of the bits chosen by the connections after
-                        // it. Once that union equals lb, flag is set and the next connection
-                        // starts a new Signal unless it selects exactly the same bits as the one
-                        // before.
+                        // firstBits holds the bit selection of the first connection in the current
+                        // group, and connected_bit the union of the bits chosen by the connections
+                        // after it. Once that union equals firstBits, flag is set and the next
+                        // connection starts a new Signal unless it selects exactly the same bits as
+                        // the one before.
                         for (int j = 0; j < net.Connections.Count; j++)
                         {
                             if (flag)
@@ -367,35 +365,35 @@ namespace VerilogToXML
                                                             new XElement("Name", net.Name),
                                                             new XElement("DataType", net.getType()),
                                                             new XElement("IsClock", "false"),
-                                                            new XElement("PortMap", ll.ToArray()),
+                                                            new XElement("PortMap", maps.ToArray()),
                                                             new XElement("Route")
                                                             ));
-                                // Fresh lists are made here rather than cleared, because lb may be
-                                // the connection's own NetBitList and ll's entries are already in
-                                // the emitted Signal.
-                                ll = new List<XElement>();
-                                lb = new List<bool>();
+                                // Fresh lists are made here rather than cleared, because firstBits
+                                // may be the connection's own NetBitList and the entries of maps are
+                                // already in the emitted Signal.
+                                maps = new List<XElement>();
+                                firstBits = new List<bool>();
                                 connected_bit = new List<bool>();
                             }
 
-                            string m_path = mipath[t];
+                            string modulePath = _instancePaths[instanceIndex];
                             // An empty instance name means the connection is on the module's own
                             // port, so the path stays at the instance; otherwise the child
                             // instance name is appended.
-                            if (net.Connections[j].GetModuleInstanceName() != "") m_path += "." + net.Connections[j].GetModuleInstanceName();
+                            if (net.Connections[j].GetModuleInstanceName() != "") modulePath += "." + net.Connections[j].GetModuleInstanceName();
 
-                            if (lb.Count == 0)
+                            if (firstBits.Count == 0)
                             {
                                 // Takes the connection's list by reference, not a copy; it is only
                                 // read here.
-                                lb = net.Connections[j].NetBitList;
+                                firstBits = net.Connections[j].NetBitList;
                             }
                             else
                             {
                                 if (connected_bit.Count == 0)
                                 {
                                     // connected_bit is sized from the first connection after the
-                                    // one that set lb.
+                                    // one that set firstBits.
                                     for (int b = 0; b < net.Connections[j].NetBitList.Count; b++)
                                     {
                                         connected_bit.Add(false);
@@ -408,21 +406,21 @@ namespace VerilogToXML
                                 }
                             }
 
-                            ll.Add(new XElement("Map",
+                            maps.Add(new XElement("Map",
                                 new XElement("Portname", net.Connections[j].Port.GetName()),
-                                new XElement("ModulePath", m_path)
+                                new XElement("ModulePath", modulePath)
                             ));
 
                             flag = false;
                             // flag is true only when the bits of the later connections together
-                            // cover exactly the bits of the first, for example lb = [1,1,0] and
+                            // cover exactly the bits of the first, for example firstBits = [1,1,0] and
                             // connected_bit = [1,1,0].
-                            if (lb.Count != 0 && connected_bit.Count != 0)
+                            if (firstBits.Count != 0 && connected_bit.Count != 0)
                             {
                                 flag = true;
-                                for (int b = 0; b < lb.Count; b++)
+                                for (int b = 0; b < firstBits.Count; b++)
                                 {
-                                    if (lb[b] != connected_bit[b])
+                                    if (firstBits[b] != connected_bit[b])
                                     {
                                         flag = false;
                                     }
@@ -436,13 +434,13 @@ namespace VerilogToXML
                                                 new XElement("Name", net.Name),
                                                 new XElement("DataType", net.getType()),
                                                 new XElement("IsClock", "false"),
-                                                new XElement("PortMap", ll.ToArray()),
+                                                new XElement("PortMap", maps.ToArray()),
                                                 new XElement("Route")
                                                ));
                     }
                 }
 
-                foreach (PortInstance p in mi_temp.PortInstanceList)
+                foreach (PortInstance p in instance.PortInstanceList)
                 {
                     // Position elements are left empty and Rotate is fixed at 1; only names,
                     // types, widths and paths come from the source.
@@ -451,7 +449,7 @@ namespace VerilogToXML
                         new XElement("Orientation", p.GetPortXVerilogMode()),
                         new XElement("DataType", p.GetPortXVerilogType()),
                         new XElement("Width", p.GetRange()),
-                        new XElement("ModulePath", mipath[t]),
+                        new XElement("ModulePath", _instancePaths[instanceIndex]),
                         new XElement("PosX1"),
                         new XElement("PosY1"),
                         new XElement("PosX2"),
@@ -461,16 +459,16 @@ namespace VerilogToXML
                 }
 
                 modules.Add(new XElement("Module",
-                    new XElement("Name", mi_temp.InstanceName),
-                    new XElement("NameLang", mi_temp.InstanceName),
-                    new XElement("Type", mi_temp.Module.Name),
-                    new XElement("Path", mipath[t]),
+                    new XElement("Name", instance.InstanceName),
+                    new XElement("NameLang", instance.InstanceName),
+                    new XElement("Type", instance.Module.Name),
+                    new XElement("Path", _instancePaths[instanceIndex]),
                     new XElement("PosX1"),
                     new XElement("PosY1"),
                     new XElement("PosX2"),
                     new XElement("PosY2")
                 ));
-                t++;
+                instanceIndex++;
             }
 
             return new XDocument(new XElement("Root",
@@ -488,14 +486,14 @@ namespace VerilogToXML
         /// </summary>
         private void AddInstances(Module m, string path)
         {
-            foreach (ModuleInstance mi1 in m.ModuleInstanceList)
+            foreach (ModuleInstance child in m.ModuleInstanceList)
             {
-                mi.Add(mi1);
+                _instances.Add(child);
                 // Paths are dot-joined instance names under the top module's name, for example
                 // top.u1.u2.
-                string path1 = path + "." + mi1.InstanceName;
-                mipath.Add(path1);
-                if (mi1.Module.ModuleInstanceList.Count > 0) AddInstances(mi1.Module, path1);
+                string childPath = path + "." + child.InstanceName;
+                _instancePaths.Add(childPath);
+                if (child.Module.ModuleInstanceList.Count > 0) AddInstances(child.Module, childPath);
             }
         }
 
@@ -516,12 +514,12 @@ namespace VerilogToXML
             proc.StartInfo.RedirectStandardError = true;
 
             proc.Start();
-            string tempString;
+            string line;
             // Any non-empty line on standard error counts as failure, warnings included; the
             // method then returns at once without waiting for the process.
-            while ((tempString = proc.StandardError.ReadLine()) != null)
+            while ((line = proc.StandardError.ReadLine()) != null)
             {
-                if (tempString.Length > 0)
+                if (line.Length > 0)
                 {
                     return false;
                 }
