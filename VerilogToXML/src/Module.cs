@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Antlr.Runtime.Tree;
 using Antlr.Runtime;
+using AntlrVerilogParser;
 
 namespace VerilogToXML
 {
@@ -17,58 +18,57 @@ namespace VerilogToXML
         protected static class VerilogToken
         {
             /// <summary>
-            /// These values must equal the token type numbers of the lexer that produced the tree;
-            /// the parse methods compare child Type against them, so a regenerated grammar that
-            /// renumbers tokens silently breaks every match here.
+            /// These values are the token types of the parser that produced the tree; the parse
+            /// methods compare child Type against them.
             /// </summary>
-            public const int SEMICOLON = 4;
-            public const int LPAREN = 5;
-            public const int COMMA = 6;
-            public const int RPAREN = 7;
-            public const int LBRACKET = 11;
-            public const int COLON = 12;
-            public const int RBRACKET = 13;
-            public const int ASSIGN = 14;
-            public const int DecimalNumber = 15;
-            public const int TRIREG = 16;
-            public const int DELAY = 18;
-            public const int SimpleIdentifierNoDollar = 19;
-            public const int OPERATOR1 = 25;
-            public const int OPERATOR2 = 26;
-            public const int OPERATOR3 = 29;
-            public const int OPERATOR4 = 38;
-            public const int OPERATOR5 = 39;
-            public const int EscapedIdentifier = 52;
-            public const int ENDMODULE = 69;
-            public const int INPUT = 70;
-            public const int OUTPUT = 71;
-            public const int INOUT = 72;
-            public const int ENDPRIMITIVE = 74;
-            public const int FUNCTION = 79;
-            public const int ENDFUNCTION = 80;
-            public const int TASK = 81;
-            public const int ENDTASK = 82;
-            public const int SPECIFY = 83;
-            public const int ENDSPECIFY = 84;
-            public const int INTEGER = 85;
-            public const int REAL = 86;
-            public const int REALTIME = 87;
-            public const int WIRE = 89;
-            public const int TRI = 90;
-            public const int TRI1 = 91;
-            public const int SUPPLY0 = 92;
-            public const int WAND = 93;
-            public const int TRIAND = 94;
-            public const int TRI0 = 95;
-            public const int SUPPLY1 = 96;
-            public const int WOR = 97;
-            public const int TRIOR = 98;
-            public const int REG = 101;
-            public const int TIME = 102;
-            public const int GENERATE = 156;
-            public const int ENDGENERATE = 157;
-            public const int BEGIN = 158;
-            public const int END = 159;
+            public const int SEMICOLON = VerilogParser.SEMI;
+            public const int LPAREN = VerilogParser.LPAREN;
+            public const int COMMA = VerilogParser.COMMA;
+            public const int RPAREN = VerilogParser.RPAREN;
+            public const int LBRACKET = VerilogParser.DOWNTO;
+            public const int COLON = VerilogParser.COLON;
+            public const int RBRACKET = VerilogParser.R_SQUARE;
+            public const int ASSIGN = VerilogParser.ASSIGN;
+            public const int DecimalNumber = VerilogParser.NUMBER;
+            public const int TRIREG = VerilogParser.TRIREG;
+            public const int DELAY = VerilogParser.DELAY;
+            public const int SimpleIdentifierNoDollar = VerilogParser.ID;
+            public const int OPERATOR1 = VerilogParser.OPERATOR1;
+            public const int OPERATOR2 = VerilogParser.OPERATOR2;
+            public const int OPERATOR3 = VerilogParser.OPERATOR3;
+            public const int OPERATOR4 = VerilogParser.OPERATOR4;
+            public const int OPERATOR5 = VerilogParser.OPERATOR5;
+            public const int EscapedIdentifier = VerilogParser.ESCAPED_ID;
+            public const int ENDMODULE = VerilogParser.ENDMODULE;
+            public const int INPUT = VerilogParser.INPUT;
+            public const int OUTPUT = VerilogParser.OUTPUT;
+            public const int INOUT = VerilogParser.INOUT;
+            public const int ENDPRIMITIVE = VerilogParser.ENDPRIMITIVE;
+            public const int FUNCTION = VerilogParser.FUNCTION;
+            public const int ENDFUNCTION = VerilogParser.ENDFUNCTION;
+            public const int TASK = VerilogParser.TASK;
+            public const int ENDTASK = VerilogParser.ENDTASK;
+            public const int SPECIFY = VerilogParser.SPECIFY;
+            public const int ENDSPECIFY = VerilogParser.ENDSPECIFY;
+            public const int INTEGER = VerilogParser.INTEGER;
+            public const int REAL = VerilogParser.REAL;
+            public const int REALTIME = VerilogParser.REALTIME;
+            public const int WIRE = VerilogParser.WIRE;
+            public const int TRI = VerilogParser.TRI;
+            public const int TRI1 = VerilogParser.TRI1;
+            public const int SUPPLY0 = VerilogParser.SUPPLY0;
+            public const int WAND = VerilogParser.WAND;
+            public const int TRIAND = VerilogParser.TRIAND;
+            public const int TRI0 = VerilogParser.TRI0;
+            public const int SUPPLY1 = VerilogParser.SUPPLY1;
+            public const int WOR = VerilogParser.WOR;
+            public const int TRIOR = VerilogParser.TRIOR;
+            public const int REG = VerilogParser.REG;
+            public const int TIME = VerilogParser.TIME;
+            public const int GENERATE = VerilogParser.GENERATE;
+            public const int ENDGENERATE = VerilogParser.ENDGENERATE;
+            public const int BEGIN = VerilogParser.BEGIN;
+            public const int END = VerilogParser.END;
         }
 
         //Members and properties.
@@ -541,7 +541,7 @@ namespace VerilogToXML
                     if (tree.GetChild(index).Type == VerilogToken.RPAREN) break;              //okidac za prekid parsiranja
                     switch (tree.GetChild(index).Type)
                     {
-                        case -1:
+                        case VerilogParser.EOF:
                             throw new Exception("---- ParsePortList ---- Unexpected end of file! ----");
                         case VerilogToken.COMMA:
                             break;
@@ -589,7 +589,7 @@ namespace VerilogToXML
 
                 switch (tree.GetChild(index).Type)
                 {
-                    case -1:
+                    case VerilogParser.EOF:
                         throw new Exception("---- ParsePortList ---- Unexpected end of file! ---- in '" + tree.GetChild(index).Text + "' ----");
                     case VerilogToken.INPUT:
                     case VerilogToken.OUTPUT:
@@ -675,7 +675,7 @@ namespace VerilogToXML
                 this.ModuleInstanceList.Add(newModInst);
                 // Returns the index after the semicolon, not the semicolon itself as the name
                 // parsers do.
-                return index = index + 1;
+                return index + 1;
             }
             else
                 throw new Exception("---- ParseModuleInstance - Syntax Error, missing SEMI! ----");
@@ -734,7 +734,7 @@ namespace VerilogToXML
             if (tree.GetChild(index).Type == VerilogToken.SEMICOLON)
             {
                 this.ModuleInstanceList.Add(newModInst);
-                return index = index + 1;
+                return index + 1;
             }
             else
                 throw new Exception("---- ParseModuleInstance - Syntax Error, missing SEMI! ----");

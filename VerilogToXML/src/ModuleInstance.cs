@@ -14,14 +14,14 @@ namespace VerilogToXML
     class ModuleInstance
     {
         /// <summary>
-        /// Raw token type compared against the child after a hookup to detect the closing of the
+        /// Token type compared against the child after a hookup to detect the closing of the
         /// port list.
         /// </summary>
-        private const int PORT_LIST_END = 7;
+        private const int PORT_LIST_END = VerilogParser.RPAREN;
         /// <summary>
-        /// Raw token type accepted as an identifier alongside VerilogParser.ID.
+        /// Token type accepted as an identifier alongside VerilogParser.ID.
         /// </summary>
-        private const int OTHER_ID = 52;
+        private const int OTHER_ID = VerilogParser.ESCAPED_ID;
 
         public Module Module; 
         public Rectangle Position;

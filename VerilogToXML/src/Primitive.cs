@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Antlr.Runtime.Tree;
+using AntlrVerilogParser;
 
 namespace VerilogToXML
 {
@@ -48,7 +49,7 @@ namespace VerilogToXML
                     if (tree.GetChild(index).Type == VerilogToken.RPAREN) break;              //okidac za prekid parsiranja
                     switch (tree.GetChild(index).Type)
                     {
-                        case -1:
+                        case VerilogParser.EOF:
                             throw new Exception("---- ParsePortList ---- Unexpected end of file! ----");
                         case VerilogToken.ENDPRIMITIVE:
                             throw new Exception("---- ParsePortList ---- Unexpected end of primitive! ----");
@@ -91,7 +92,7 @@ namespace VerilogToXML
 
                 switch (tree.GetChild(index).Type)
                 {
-                    case -1:
+                    case VerilogParser.EOF:
                         throw new Exception("---- ParsePortList ---- Unexpected end of file! ---- in '" + tree.GetChild(index).Text + "' ----");
                     case VerilogToken.OUTPUT:
                     case VerilogToken.INPUT:
