@@ -95,7 +95,7 @@ namespace AntlrVerilogParser
         /// <summary>
         /// Sets the token type and consumes count characters.
         /// </summary>
-        private void Emit1(int type, int count)
+        private void ConsumeAs(int type, int count)
         {
             for (int i = 0; i < count; i++) input.Consume();
             state.type = type;
@@ -212,59 +212,59 @@ namespace AntlrVerilogParser
             }
             else switch (c)
             {
-                case ';': Emit1(VerilogParser.SEMI, 1); break;
-                case '(': Emit1(VerilogParser.LPAREN, 1); break;
-                case ',': Emit1(VerilogParser.COMMA, 1); break;
-                case ')': Emit1(VerilogParser.RPAREN, 1); break;
-                case '{': Emit1(VerilogParser.L_CURVE, 1); break;
-                case '}': Emit1(VerilogParser.R_CURVE, 1); break;
-                case '.': Emit1(VerilogParser.POINT, 1); break;
-                case '[': Emit1(VerilogParser.DOWNTO, 1); break;
-                case ':': Emit1(VerilogParser.COLON, 1); break;
-                case ']': Emit1(VerilogParser.R_SQUARE, 1); break;
-                case '@': Emit1(VerilogParser.AT, 1); break;
+                case ';': ConsumeAs(VerilogParser.SEMI, 1); break;
+                case '(': ConsumeAs(VerilogParser.LPAREN, 1); break;
+                case ',': ConsumeAs(VerilogParser.COMMA, 1); break;
+                case ')': ConsumeAs(VerilogParser.RPAREN, 1); break;
+                case '{': ConsumeAs(VerilogParser.L_CURVE, 1); break;
+                case '}': ConsumeAs(VerilogParser.R_CURVE, 1); break;
+                case '.': ConsumeAs(VerilogParser.POINT, 1); break;
+                case '[': ConsumeAs(VerilogParser.DOWNTO, 1); break;
+                case ':': ConsumeAs(VerilogParser.COLON, 1); break;
+                case ']': ConsumeAs(VerilogParser.R_SQUARE, 1); break;
+                case '@': ConsumeAs(VerilogParser.AT, 1); break;
                 case '=':
-                    if (c2 == '=') Emit1(VerilogParser.OPERATOR4, c3 == '=' ? 3 : 2);
-                    else Emit1(VerilogParser.ASSIGN, 1);
+                    if (c2 == '=') ConsumeAs(VerilogParser.OPERATOR4, c3 == '=' ? 3 : 2);
+                    else ConsumeAs(VerilogParser.ASSIGN, 1);
                     break;
                 case '!':
-                    if (c2 == '=') Emit1(VerilogParser.OPERATOR4, c3 == '=' ? 3 : 2);
-                    else Emit1(VerilogParser.OPERATOR2, 1);
+                    if (c2 == '=') ConsumeAs(VerilogParser.OPERATOR4, c3 == '=' ? 3 : 2);
+                    else ConsumeAs(VerilogParser.OPERATOR2, 1);
                     break;
                 case '-':
-                    if (c2 == '>') Emit1(VerilogParser.TRIGGER, 2);
-                    else Emit1(VerilogParser.OPERATOR1, 1);
+                    if (c2 == '>') ConsumeAs(VerilogParser.TRIGGER, 2);
+                    else ConsumeAs(VerilogParser.OPERATOR1, 1);
                     break;
                 case '*':
-                    Emit1(VerilogParser.OPERATOR1, c2 == '*' ? 2 : 1);
+                    ConsumeAs(VerilogParser.OPERATOR1, c2 == '*' ? 2 : 1);
                     break;
                 case '+':
                 case '/':
                 case '%':
-                    Emit1(VerilogParser.OPERATOR1, 1);
+                    ConsumeAs(VerilogParser.OPERATOR1, 1);
                     break;
                 case '~':
-                    if (c2 == '^') Emit1(VerilogParser.OPERATOR3, 2);
-                    else Emit1(VerilogParser.OPERATOR2, (c2 == '&' || c2 == '|') ? 2 : 1);
+                    if (c2 == '^') ConsumeAs(VerilogParser.OPERATOR3, 2);
+                    else ConsumeAs(VerilogParser.OPERATOR2, (c2 == '&' || c2 == '|') ? 2 : 1);
                     break;
                 case '^':
-                    Emit1(VerilogParser.OPERATOR3, c2 == '~' ? 2 : 1);
+                    ConsumeAs(VerilogParser.OPERATOR3, c2 == '~' ? 2 : 1);
                     break;
                 case '&':
                 case '|':
-                    if (c2 == c) Emit1(VerilogParser.OPERATOR4, 2);
-                    else Emit1(VerilogParser.OPERATOR3, 1);
+                    if (c2 == c) ConsumeAs(VerilogParser.OPERATOR4, 2);
+                    else ConsumeAs(VerilogParser.OPERATOR3, 1);
                     break;
                 case '<':
                 case '>':
-                    if (c2 == c) Emit1(VerilogParser.OPERATOR5, c3 == c ? 3 : 2);
-                    else Emit1(VerilogParser.OPERATOR4, c2 == '=' ? 2 : 1);
+                    if (c2 == c) ConsumeAs(VerilogParser.OPERATOR5, c3 == c ? 3 : 2);
+                    else ConsumeAs(VerilogParser.OPERATOR4, c2 == '=' ? 2 : 1);
                     break;
                 case '?':
-                    Emit1(VerilogParser.OPERATOR5, 1);
+                    ConsumeAs(VerilogParser.OPERATOR5, 1);
                     break;
                 default:
-                    Emit1(VerilogParser.INVALID, 1);
+                    ConsumeAs(VerilogParser.INVALID, 1);
                     break;
             }
         }
