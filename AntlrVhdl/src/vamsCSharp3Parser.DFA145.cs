@@ -1,6 +1,7 @@
 // Not generated: the tables of DFA145 (decision of interface_declaration, class in
-// vamsCSharp3Parser.56.cs, special-state handler in vamsCSharp3Parser.54.cs), the dfa145 field and
-// InitializeCyclicDFAs, which the constructor calls.
+// vamsCSharp3Parser.ReturnScopesHelpnameToWaveformElement.cs, special-state handler in
+// vamsCSharp3Parser.DFA145SpecialStateTransition.cs), the dfa145 field and InitializeCyclicDFAs,
+// which the constructor calls.
 //
 // States: 0 is the start, special (handler case 1): SIGNAL under synpred245 -> 1, an identifier
 // -> 2, CONSTANT under synpred246 -> 3, VARIABLE -> 4, FILE -> 5, TERMINAL -> 6, QUANTITY -> 7.

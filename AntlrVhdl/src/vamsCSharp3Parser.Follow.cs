@@ -1295,7 +1295,7 @@ namespace Antlr.Vhdl
         public static readonly BitSet FOLLOW_waveform_in_selected_waveforms12059 = new BitSet();
         public static readonly BitSet FOLLOW_waveform_in_signal_assignment_statement12704 = new BitSet();
 
-        // Declared without a value in vamsCSharp3Parser.23.cs.
+        // Declared without a value in vamsCSharp3Parser.IndexSpecificationToInstantiationList.cs.
         static vamsCSharp3Parser()
         {
             FOLLOW_ALL_in_instantiation_list8079 = new BitSet();

@@ -1,7 +1,9 @@
 // Not generated: the synpredN() wrappers the rules and the DFA145 handler call. Each runs
 // its fragment while backtracking (so a mismatch sets failed instead of throwing), rewinds the
-// input and reports whether the fragment matched. The fragments are in vamsCSharp3Parser.53.cs
-// and, for those src lacks, in Antlr31Style/vamsCSharp3Parser.20.cs and .22.cs.
+// input and reports whether the fragment matched. The fragments are in
+// vamsCSharp3Parser.SynpredFragments.cs and, for those src lacks, in
+// Antlr31Style/vamsCSharp3Parser.VariableDeclarationToWaveformElement.cs and
+// Antlr31Style/vamsCSharp3Parser.SynpredFragments351To516.cs.
 using Antlr.Runtime;
 
 namespace Antlr.Vhdl

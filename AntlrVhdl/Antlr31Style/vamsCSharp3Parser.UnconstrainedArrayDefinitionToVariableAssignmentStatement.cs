@@ -6,7 +6,7 @@ using IToken = Antlr.Runtime.IToken;
 /** Actual parser for VHDL gramar. */
 public partial class vamsCSharp3Parser : Parser 
 {
-#if false // stands twice: src/vamsCSharp3Parser.52.cs builds these three rules
+#if false // stands twice: src/vamsCSharp3Parser.TypeDeclarationToUseClause.cs builds these three rules
     public vamsCSharp3Parser.unconstrained_array_definition_return unconstrained_array_definition()
     {   
         vamsCSharp3Parser.unconstrained_array_definition_return retval = new vamsCSharp3Parser.unconstrained_array_definition_return();

@@ -9,7 +9,7 @@ namespace Antlr.Vhdl {
 
 	public partial class vamsCSharp3Parser : Parser
 	{
-#if false // stand twice: src/vamsCSharp3Parser.53.cs builds these fragments
+#if false // stand twice: src/vamsCSharp3Parser.SynpredFragments.cs builds these fragments
 		/// <summary>
 		/// Fragment for a syntactic predicate. It parses subprogram_declaration only to test
 		/// whether it matches. It has effect only through a wrapper that marks and rewinds the

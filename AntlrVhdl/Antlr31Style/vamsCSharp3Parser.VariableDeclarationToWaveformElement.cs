@@ -838,7 +838,7 @@ public partial class vamsCSharp3Parser : Parser
         }
     }
     // $ANTLR end synpred18_vamsCSharp3
-#if false // stands twice: src/vamsCSharp3Parser.53.cs builds synpred21_fragment
+#if false // stands twice: src/vamsCSharp3Parser.SynpredFragments.cs builds synpred21_fragment
 
     // $ANTLR start synpred21_vamsCSharp3
     public void synpred21_vamsCSharp3_fragment() 
