@@ -35,7 +35,7 @@ public partial class vamsCSharp3Parser : Parser {
     	    	    // Loop only while the next token can begin a block_declarative_item; any other
     	    	    // token ends the list and is left for the caller. The bare numbers are token
     	    	    // types used as they stand in this set.
-    	    	    if ( (LA92_0 == 8 || LA92_0 == 22 || (LA92_0 >= USE && LA92_0 <= QUANTITY) || LA92_0 == 34 || LA92_0 == 38 || LA92_0 == 44 || (LA92_0 >= PROCEDURE && LA92_0 <= FUNCTION) || (LA92_0 >= TYPE && LA92_0 <= SIGNAL) || (LA92_0 >= FILE && LA92_0 <= TERMINAL) || LA92_0 == LIMIT || (LA92_0 >= PURE && LA92_0 <= IMPURE)) )
+    	    	    if ( (LA92_0 == ALIAS || LA92_0 == ATTRIBUTE || (LA92_0 >= USE && LA92_0 <= QUANTITY) || LA92_0 == COMPONENT || LA92_0 == CONSTANT || LA92_0 == DISCONNECT || (LA92_0 >= PROCEDURE && LA92_0 <= FUNCTION) || (LA92_0 >= TYPE && LA92_0 <= SIGNAL) || (LA92_0 >= FILE && LA92_0 <= TERMINAL) || LA92_0 == LIMIT || (LA92_0 >= PURE && LA92_0 <= IMPURE)) )
     	    	    {
     	    	        alt92 = 1;
     	    	    }

@@ -285,7 +285,7 @@ public partial class vamsCSharp3Parser : Parser {
     	    	    // The loop continues only while the next token can begin an architecture
     	    	    // statement. Any other token, such as END, ends the list without consuming it,
     	    	    // leaving the enclosing rule to match it.
-    	    	    if ( (LA47_0 == NEW || (LA47_0 >= POSTPONED && LA47_0 <= ASSERT) || LA47_0 == 30 || LA47_0 == 32 || (LA47_0 >= ABS && LA47_0 <= NOT) || LA47_0 == 65 || LA47_0 == 75 || LA47_0 == 94 || LA47_0 == 105 || (LA47_0 >= DECIMAL_LITERAL && LA47_0 <= BASED_LITERAL) || LA47_0 == LPAREN || (LA47_0 >= PLUS && LA47_0 <= MINUS) || (LA47_0 >= CHARACTER_LITERAL && LA47_0 <= STRING_LITERAL) || (LA47_0 >= BASIC_IDENTIFIER && LA47_0 <= BIT_STRING_LITERAL)) )
+    	    	    if ( (LA47_0 == NEW || (LA47_0 >= POSTPONED && LA47_0 <= ASSERT) || LA47_0 == BREAK || LA47_0 == CASE || (LA47_0 >= ABS && LA47_0 <= NOT) || LA47_0 == IF || LA47_0 == NULLTOK || LA47_0 == WITH || LA47_0 == PROCEDURAL || (LA47_0 >= DECIMAL_LITERAL && LA47_0 <= BASED_LITERAL) || LA47_0 == LPAREN || (LA47_0 >= PLUS && LA47_0 <= MINUS) || (LA47_0 >= CHARACTER_LITERAL && LA47_0 <= STRING_LITERAL) || (LA47_0 >= BASIC_IDENTIFIER && LA47_0 <= BIT_STRING_LITERAL)) )
     	    	    {
     	    	        alt47 = 1;
     	    	    }
@@ -449,9 +449,9 @@ public partial class vamsCSharp3Parser : Parser {
     	    	    // terminal aspect.
     	    	    switch ( input.LA(2) ) 
     	    	    {
-    	    	        case 93:
-    	    	        case 109:
-    	    	        case 352:
+    	    	        case THROUGH:
+    	    	        case TOLERANCE:
+    	    	        case VARASGN:
     	    	        case COMMA:
     	    	        {
     	    	            alt49 = 1;

@@ -91,7 +91,7 @@ public partial class vamsCSharp3Parser : Parser
 				// A break list may begin with an identifier or either of the two extra token
 				// types; anything else means the list is absent and parsing moves on to the
 				// optional ON clause.
-				if ( ((LA213_0 >= BASIC_IDENTIFIER && LA213_0 <= EXTENDED_IDENTIFIER)||LA213_0==25||LA213_0==362) ) 
+				if ( ((LA213_0 >= BASIC_IDENTIFIER && LA213_0 <= EXTENDED_IDENTIFIER)||LA213_0==FOR||LA213_0==STRING_LITERAL) ) 
 				{
 				    alt213 = 1;
 				}
@@ -521,7 +521,7 @@ public partial class vamsCSharp3Parser : Parser
 				// An identifier or either of the two extra token types starts a conditional
 				// assignment; WITH alone selects the selected form. Any other token cannot start
 				// either alternative and is rejected below.
-				if ( ((LA220_0 >= BASIC_IDENTIFIER && LA220_0 <= EXTENDED_IDENTIFIER)||LA220_0==353||LA220_0==362) )
+				if ( ((LA220_0 >= BASIC_IDENTIFIER && LA220_0 <= EXTENDED_IDENTIFIER)||LA220_0==LPAREN||LA220_0==STRING_LITERAL) )
 				{
 				    alt220 = 1;
 				}

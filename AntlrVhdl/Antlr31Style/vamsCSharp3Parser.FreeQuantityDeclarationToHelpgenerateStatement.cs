@@ -338,27 +338,27 @@ public partial class vamsCSharp3Parser : Parser {
     	    	// statement loop, which does not accept it, and END would fail to match.
     	    	switch ( input.LA(1) ) 
     	    	{
-    	    	    case 8:
+    	    	    case ALIAS:
     	    	    case BEGIN:
     	    	    case FUNCTION:
     	    	    case PROCEDURE:
-    	    	    case 22:
+    	    	    case ATTRIBUTE:
     	    	    case TYPE:
-    	    	    case 51:
+    	    	    case SUBTYPE:
     	    	    case SIGNAL:
     	    	    case FILE:
-    	    	    case 57:
-    	    	    case 58:
+    	    	    case NATURE:
+    	    	    case SUBNATURE:
     	    	    case TERMINAL:
     	    	    case LIMIT:
     	    	    case USE:
-    	    	    case 25:
-    	    	    case 26:
-    	    	    case 27:
-    	    	    case 28:
-    	    	    case 34:
-    	    	    case 38:
-    	    	    case 44:
+    	    	    case FOR:
+    	    	    case SHARED:
+    	    	    case VARIABLE:
+    	    	    case GROUP:
+    	    	    case COMPONENT:
+    	    	    case CONSTANT:
+    	    	    case DISCONNECT:
     	    	    case PURE:
     	    	    case IMPURE:
     	    	    case QUANTITY:
@@ -398,7 +398,7 @@ public partial class vamsCSharp3Parser : Parser {
     	    	    int alt306 = 2;
     	    	    int LA306_0 = input.LA(1);
 
-    	    	    if ( (LA306_0 == NEW || (LA306_0 >= POSTPONED && LA306_0 <= ASSERT) || LA306_0 == 30 || LA306_0 == 32 || (LA306_0 >= ABS && LA306_0 <= NOT) || LA306_0 == 65 || LA306_0 == 75 || LA306_0 == 94 || LA306_0 == 105 || (LA306_0 >= DECIMAL_LITERAL && LA306_0 <= BASED_LITERAL) || LA306_0 == LPAREN || (LA306_0 >= PLUS && LA306_0 <= MINUS) || (LA306_0 >= CHARACTER_LITERAL && LA306_0 <= STRING_LITERAL) || (LA306_0 >= BASIC_IDENTIFIER && LA306_0 <= BIT_STRING_LITERAL)) )
+    	    	    if ( (LA306_0 == NEW || (LA306_0 >= POSTPONED && LA306_0 <= ASSERT) || LA306_0 == BREAK || LA306_0 == CASE || (LA306_0 >= ABS && LA306_0 <= NOT) || LA306_0 == IF || LA306_0 == NULLTOK || LA306_0 == WITH || LA306_0 == PROCEDURAL || (LA306_0 >= DECIMAL_LITERAL && LA306_0 <= BASED_LITERAL) || LA306_0 == LPAREN || (LA306_0 >= PLUS && LA306_0 <= MINUS) || (LA306_0 >= CHARACTER_LITERAL && LA306_0 <= STRING_LITERAL) || (LA306_0 >= BASIC_IDENTIFIER && LA306_0 <= BIT_STRING_LITERAL)) )
     	    	    {
     	    	        alt306 = 1;
     	    	    }
@@ -555,7 +555,7 @@ public partial class vamsCSharp3Parser : Parser {
 
     	    	    // This matches the set used for the optional branch in generate_statement
     	    	    // minus BEGIN. BEGIN ends the loop so the caller can match it.
-    	    	    if ( (LA308_0 == 8 || LA308_0 == FUNCTION || LA308_0 == PROCEDURE || LA308_0 == 22 || (LA308_0 >= TYPE && LA308_0 <= SIGNAL) || (LA308_0 >= FILE && LA308_0 <= TERMINAL) || LA308_0 == LIMIT || (LA308_0 >= USE && LA308_0 <= QUANTITY) || LA308_0 == 34 || LA308_0 == 38 || LA308_0 == 44 || (LA308_0 >= PURE && LA308_0 <= IMPURE)) )
+    	    	    if ( (LA308_0 == ALIAS || LA308_0 == FUNCTION || LA308_0 == PROCEDURE || LA308_0 == ATTRIBUTE || (LA308_0 >= TYPE && LA308_0 <= SIGNAL) || (LA308_0 >= FILE && LA308_0 <= TERMINAL) || LA308_0 == LIMIT || (LA308_0 >= USE && LA308_0 <= QUANTITY) || LA308_0 == COMPONENT || LA308_0 == CONSTANT || LA308_0 == DISCONNECT || (LA308_0 >= PURE && LA308_0 <= IMPURE)) )
     	    	    {
     	    	        alt308 = 1;
     	    	    }

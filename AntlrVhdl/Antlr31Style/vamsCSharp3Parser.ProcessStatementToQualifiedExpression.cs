@@ -389,7 +389,7 @@ public partial class vamsCSharp3Parser : Parser
                     // sequential statement: fixed keyword codes, LPAREN, token 362 or an
                     // identifier. Any other token, usually END, ends the loop. Zero statements is
                     // valid and gives an empty T_process_statement_part node.
-                    if ((LA699_0 == 10 || LA699_0 == 18 || LA699_0 == 20 || LA699_0 == 25 || LA699_0 == 30 || LA699_0 == 32 || LA699_0 == 61 || LA699_0 == 65 || LA699_0 == 73 || LA699_0 == 75 || LA699_0 == 82 || LA699_0 == 88 || LA699_0 == 97 || LA699_0 == LPAREN || LA699_0 == 362 || (LA699_0 >= BASIC_IDENTIFIER && LA699_0 <= EXTENDED_IDENTIFIER))) {
+                    if ((LA699_0 == RETURN || LA699_0 == ASSERT || LA699_0 == REPORT || LA699_0 == FOR || LA699_0 == BREAK || LA699_0 == CASE || LA699_0 == EXIT || LA699_0 == IF || LA699_0 == WHILE || LA699_0 == NULLTOK || LA699_0 == LOOP || LA699_0 == NEXT || LA699_0 == WAIT || LA699_0 == LPAREN || LA699_0 == STRING_LITERAL || (LA699_0 >= BASIC_IDENTIFIER && LA699_0 <= EXTENDED_IDENTIFIER))) {
                         alt699 = 1;
                     }
 

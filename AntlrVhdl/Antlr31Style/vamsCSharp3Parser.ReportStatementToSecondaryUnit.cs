@@ -391,7 +391,7 @@ public partial 	class vamsCSharp3Parser : Parser
             	if ( state.backtracking == 0 ) stream_name.Add(name3385.Tree);
             	// Token type 6 is matched here as a raw number instead of through the ACROSS
             	// constant, while THROUGH and REFERENCE below use their named constants.
-            	ACROSS3386=(IToken)Match(input,6,FOLLOW_ACROSS_in_scalar_nature_definition11853); if (state.failed) return retval; 
+            	ACROSS3386=(IToken)Match(input,ACROSS,FOLLOW_ACROSS_in_scalar_nature_definition11853); if (state.failed) return retval; 
             	if ( state.backtracking == 0 ) stream_ACROSS.Add(ACROSS3386);
 
             	PushFollow(FOLLOW_name_in_scalar_nature_definition11855);
@@ -695,7 +695,7 @@ public partial 	class vamsCSharp3Parser : Parser
             // Token type 4 is compared as a raw number here, while the other alternative uses the
             // named PACKAGE constant. This value must stay in step with the token numbering of the
             // lexer.
-            if ( (LA199_0 == 4) )
+            if ( (LA199_0 == ARCHITECTURE) )
             {
                 alt199 = 1;
             }

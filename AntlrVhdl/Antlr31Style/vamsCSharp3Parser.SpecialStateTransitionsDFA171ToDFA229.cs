@@ -143,11 +143,11 @@ public partial class vamsCSharp3Parser : Parser {
 		
 		       	else if ( (LA177_103 == TOLERANCE) && (synpred300_vamsCSharp3()) ) { s = 17; }
 		
-		       	else if ( (LA177_103 == 9) && (synpred300_vamsCSharp3()) ) { s = 18; }
+		       	else if ( (LA177_103 == IS) && (synpred300_vamsCSharp3()) ) { s = 18; }
 		
 		       	else if ( (LA177_103 == VARASGN) && (synpred300_vamsCSharp3()) ) { s = 19; }
 		
-		       	else if ( (LA177_103 == 7) && (synpred300_vamsCSharp3()) ) { s = 20; }
+		       	else if ( (LA177_103 == OPEN) && (synpred300_vamsCSharp3()) ) { s = 20; }
 		
 		       	else if ( (LA177_103 == BUS) && (synpred300_vamsCSharp3()) ) { s = 21; }
 		
@@ -195,7 +195,7 @@ public partial class vamsCSharp3Parser : Parser {
 		
 		       	else if ( (LA177_103 == XNOR) && (synpred300_vamsCSharp3()) ) { s = 43; }
 		
-		       	else if ( (LA177_103 == 6) && (synpred300_vamsCSharp3()) ) { s = 44; }
+		       	else if ( (LA177_103 == ACROSS) && (synpred300_vamsCSharp3()) ) { s = 44; }
 		
 		       	else if ( (LA177_103 == SEVERITY) && (synpred300_vamsCSharp3()) ) { s = 45; }
 		

@@ -237,23 +237,23 @@ public partial class vamsCSharp3Parser
     	    // codes; any code not listed is a syntax error.
     	    switch ( input.LA(1) ) 
     	    {
-    	    case 368:
-    	    case 369:
+    	    case BASIC_IDENTIFIER:
+    	    case EXTENDED_IDENTIFIER:
     	    	{
     	        alt492 = 1;
     	        }
     	        break;
-    	    case 361:
+    	    case CHARACTER_LITERAL:
     	    	{
     	        alt492 = 2;
     	        }
     	        break;
-    	    case 362:
+    	    case STRING_LITERAL:
     	    	{
     	        alt492 = 3;
     	        }
     	        break;
-    	    case 60:
+    	    case ALL:
     	    	{
     	        alt492 = 4;
     	        }
@@ -526,7 +526,7 @@ public partial class vamsCSharp3Parser
     	    	    // An operator token alone does not continue the term. The predicate confirms
     	    	    // that a full operator and factor follow, so a trailing operator-like token is
     	    	    // left to the caller and the loop stops instead of failing mid-term.
-    	    	    case 371:
+    	    	    case MUL:
     	    	    	{
     	    	        int LA494_2 = input.LA(2);
 
@@ -538,7 +538,7 @@ public partial class vamsCSharp3Parser
 
     	    	        }
     	    	        break;
-    	    	    case 372:
+    	    	    case DIV:
     	    	    	{
     	    	        int LA494_3 = input.LA(2);
 
@@ -550,7 +550,7 @@ public partial class vamsCSharp3Parser
 
     	    	        }
     	    	        break;
-    	    	    case 86:
+    	    	    case MOD:
     	    	    	{
     	    	        int LA494_4 = input.LA(2);
 
@@ -562,7 +562,7 @@ public partial class vamsCSharp3Parser
 
     	    	        }
     	    	        break;
-    	    	    case 87:
+    	    	    case REM:
     	    	    	{
     	    	        int LA494_5 = input.LA(2);
 

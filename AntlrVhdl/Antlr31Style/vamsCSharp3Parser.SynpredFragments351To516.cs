@@ -885,7 +885,7 @@ namespace Antlr.Vhdl {
 			int LA113_0 = input.LA(1);
 			// The token type tested here and the one matched below must stay the same. Otherwise
 			// the optional branch could be entered and then fail on its own lookahead.
-			if ( (LA113_0 == 9) )
+			if ( (LA113_0 == IS) )
 			{
 			    alt113 = 1;
 			}
@@ -894,7 +894,7 @@ namespace Antlr.Vhdl {
 			    case 1 :
 			        // VHDL.g:2162:26: IS
 			        {
-			        Match(input,9,FOLLOW_IS_in_synpred481_vamsCSharp313416); if (state.failed) return;
+			        Match(input,IS,FOLLOW_IS_in_synpred481_vamsCSharp313416); if (state.failed) return;
 
 			        }
 			        // When the optional token is absent, the trial still succeeds after

@@ -485,7 +485,7 @@ public partial class vamsCSharp3Parser : Parser
             	    // token outside it, such as BEGIN, ends the loop without consuming anything.
             	    // New kinds of declaration must be added here or they will end the section
             	    // early.
-            	    if ( (LA292_0 == 8 || LA292_0 == 22 || (LA292_0 >= USE && LA292_0 <= QUANTITY) || LA292_0 == 34 || LA292_0 == 38 || LA292_0 == 44 || (LA292_0 >= PROCEDURE && LA292_0 <= FUNCTION) || (LA292_0 >= TYPE && LA292_0 <= SIGNAL) || (LA292_0 >= FILE && LA292_0 <= TERMINAL) || LA292_0 == LIMIT || (LA292_0 >= PURE && LA292_0 <= IMPURE)) ) 
+            	    if ( (LA292_0 == ALIAS || LA292_0 == ATTRIBUTE || (LA292_0 >= USE && LA292_0 <= QUANTITY) || LA292_0 == COMPONENT || LA292_0 == CONSTANT || LA292_0 == DISCONNECT || (LA292_0 >= PROCEDURE && LA292_0 <= FUNCTION) || (LA292_0 >= TYPE && LA292_0 <= SIGNAL) || (LA292_0 >= FILE && LA292_0 <= TERMINAL) || LA292_0 == LIMIT || (LA292_0 >= PURE && LA292_0 <= IMPURE)) ) 
             	    {
             	        alt292 = 1;
             	    }

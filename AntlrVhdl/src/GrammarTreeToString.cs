@@ -63,8 +63,8 @@ namespace Antlr.Vhdl
             {
                 String s = "";
                 // works for simple cases only:
-                if (tree.Type == 135 && tree.ChildCount == 4 && 
-                    tree.GetChild(2).Type == 335 && tree.GetChild(1).Text == "(" &&
+                if (tree.Type == vamsCSharp3Parser.T_name && tree.ChildCount == 4 && 
+                    tree.GetChild(2).Type == vamsCSharp3Parser.T_term && tree.GetChild(1).Text == "(" &&
                     tree.GetChild(3).Text == ")") 
                     	s = s + ToMyString(tree) + " ";
                 else

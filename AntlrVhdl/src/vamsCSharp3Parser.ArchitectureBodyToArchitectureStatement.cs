@@ -272,7 +272,7 @@ public partial class vamsCSharp3Parser : Parser {
             	    // item. Any other token, typically BEGIN, ends the list without an error. A
             	    // token type added to block_declarative_item has to be added to this test as
             	    // well, or such declarations stop the loop early.
-            	    if ( (LA81_0 == 8 || LA81_0 == 22 || (LA81_0 >= USE && LA81_0 <= QUANTITY) || LA81_0 == 34 || LA81_0 == 38 || LA81_0 == 44 || (LA81_0 >= PROCEDURE && LA81_0 <= FUNCTION) || (LA81_0 >= TYPE && LA81_0 <= SIGNAL) || (LA81_0 >= FILE && LA81_0 <= TERMINAL) || LA81_0 == LIMIT || (LA81_0 >= PURE && LA81_0 <= IMPURE)) )
+            	    if ( (LA81_0 == ALIAS || LA81_0 == ATTRIBUTE || (LA81_0 >= USE && LA81_0 <= QUANTITY) || LA81_0 == COMPONENT || LA81_0 == CONSTANT || LA81_0 == DISCONNECT || (LA81_0 >= PROCEDURE && LA81_0 <= FUNCTION) || (LA81_0 >= TYPE && LA81_0 <= SIGNAL) || (LA81_0 >= FILE && LA81_0 <= TERMINAL) || LA81_0 == LIMIT || (LA81_0 >= PURE && LA81_0 <= IMPURE)) )
             	    {
             	        alt81 = 1;
             	    }
@@ -544,7 +544,7 @@ public partial class vamsCSharp3Parser : Parser {
             {
             	alt82 = 8;
             }
-            else if ( (LA82_0 == 11 || LA82_0 == 32 || (LA82_0 >= ABS && LA82_0 <= NOT) || LA82_0 == 65 || LA82_0 == 75 || LA82_0 == 105 || (LA82_0 >= DECIMAL_LITERAL && LA82_0 <= BASED_LITERAL) || (LA82_0 >= PLUS && LA82_0 <= MINUS) || LA82_0 == CHARACTER_LITERAL || LA82_0 == BIT_STRING_LITERAL) )
+            else if ( (LA82_0 == NEW || LA82_0 == CASE || (LA82_0 >= ABS && LA82_0 <= NOT) || LA82_0 == IF || LA82_0 == NULLTOK || LA82_0 == PROCEDURAL || (LA82_0 >= DECIMAL_LITERAL && LA82_0 <= BASED_LITERAL) || (LA82_0 >= PLUS && LA82_0 <= MINUS) || LA82_0 == CHARACTER_LITERAL || LA82_0 == BIT_STRING_LITERAL) )
             {
             	alt82 = 9;
             }

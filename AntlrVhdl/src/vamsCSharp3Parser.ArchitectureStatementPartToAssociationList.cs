@@ -40,7 +40,7 @@ namespace Antlr.Vhdl
 				            	    // tokens listed here; any other token ends the list, so an
 				            	    // empty statement part is accepted and yields a node with no
 				            	    // children.
-				            	    if ( (LA16_0 == NEW || (LA16_0 >= POSTPONED && LA16_0 <= ASSERT) || LA16_0 == 30 || LA16_0 == 32 || (LA16_0 >= ABS && LA16_0 <= NOT) || LA16_0 == 65 || LA16_0 == 75 || LA16_0 == 94 || LA16_0 == 105 || (LA16_0 >= DECIMAL_LITERAL && LA16_0 <= BASED_LITERAL) || LA16_0 == LPAREN || (LA16_0 >= PLUS && LA16_0 <= MINUS) || (LA16_0 >= CHARACTER_LITERAL && LA16_0 <= STRING_LITERAL) || (LA16_0 >= BASIC_IDENTIFIER && LA16_0 <= BIT_STRING_LITERAL)) )
+				            	    if ( (LA16_0 == NEW || (LA16_0 >= POSTPONED && LA16_0 <= ASSERT) || LA16_0 == BREAK || LA16_0 == CASE || (LA16_0 >= ABS && LA16_0 <= NOT) || LA16_0 == IF || LA16_0 == NULLTOK || LA16_0 == WITH || LA16_0 == PROCEDURAL || (LA16_0 >= DECIMAL_LITERAL && LA16_0 <= BASED_LITERAL) || LA16_0 == LPAREN || (LA16_0 >= PLUS && LA16_0 <= MINUS) || (LA16_0 >= CHARACTER_LITERAL && LA16_0 <= STRING_LITERAL) || (LA16_0 >= BASIC_IDENTIFIER && LA16_0 <= BIT_STRING_LITERAL)) )
 				            	    {
 				            	        alt16 = 1;
 				            	    }

@@ -145,8 +145,8 @@ namespace Antlr.Vhdl {
                     // Token types 368 and 369 are the two token kinds that begin an identifier;
                     // both route to the identifier alternative. The raw numbers must stay in step
                     // with the token type constants if the lexer's vocabulary is regenerated.
-                    case 368:
-                    case 369:
+                    case BASIC_IDENTIFIER:
+                    case EXTENDED_IDENTIFIER:
                         {
                             alt89 = 1;
                         }

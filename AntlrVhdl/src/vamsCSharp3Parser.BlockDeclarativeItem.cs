@@ -104,7 +104,7 @@ public partial class vamsCSharp3Parser : Parser
     	    // apart.
     	    switch ( input.LA(1) ) 
     	    {
-    	    case 47:
+    	    case PROCEDURE:
     	    	{
     	        // LA76_1 is never read; the predicates below decide the alternative, not the
     	        // second token.
@@ -137,7 +137,7 @@ public partial class vamsCSharp3Parser : Parser
     	        }
     	        }
     	        break;
-    	    case 110:
+    	    case PURE:
     	    	{
     	        int LA76_2 = input.LA(2);
 
@@ -161,7 +161,7 @@ public partial class vamsCSharp3Parser : Parser
     	        }
     	        }
     	        break;
-    	    case 111:
+    	    case IMPURE:
     	    	{
     	        int LA76_3 = input.LA(2);
 
@@ -184,7 +184,7 @@ public partial class vamsCSharp3Parser : Parser
     	        }
     	        }
     	        break;
-    	    case 48:
+    	    case FUNCTION:
     	    	{
     	        int LA76_4 = input.LA(2);
 
@@ -207,50 +207,50 @@ public partial class vamsCSharp3Parser : Parser
     	        }
     	        }
     	        break;
-    	    case 50:
+    	    case TYPE:
     	    	{
     	        alt76 = 3;
     	        }
     	        break;
-    	    case 51:
+    	    case SUBTYPE:
     	    	{
     	        alt76 = 4;
     	        }
     	        break;
-    	    case 38:
+    	    case CONSTANT:
     	    	{
     	        alt76 = 5;
     	        }
     	        break;
-    	    case 52:
+    	    case SIGNAL:
     	    	{
     	        alt76 = 6;
     	        }
     	        break;
     	    // Two token types lead to the variable declaration alternative, so both cases share
     	    // one branch.
-    	    case 26:
-    	    case 27:
+    	    case SHARED:
+    	    case VARIABLE:
     	    	{
     	        alt76 = 7;
     	        }
     	        break;
-    	    case 56:
+    	    case FILE:
     	    	{
     	        alt76 = 8;
     	        }
     	        break;
-    	    case 8:
+    	    case ALIAS:
     	    	{
     	        alt76 = 9;
     	        }
     	        break;
-    	    case 34:
+    	    case COMPONENT:
     	    	{
     	        alt76 = 10;
     	        }
     	        break;
-    	    case 22:
+    	    case ATTRIBUTE:
     	        {
     	        int LA76_14 = input.LA(2);
 
@@ -275,27 +275,27 @@ public partial class vamsCSharp3Parser : Parser
     	        }
     	        }
     	        break;
-    	    case 25:
+    	    case FOR:
     	    	{
     	        alt76 = 13;
     	        }
     	        break;
-    	    case 44:
+    	    case DISCONNECT:
     	    	{
     	        alt76 = 14;
     	        }
     	        break;
-    	    case 108:
+    	    case LIMIT:
     	    	{
     	        alt76 = 15;
     	        }
     	        break;
-    	    case 24:
+    	    case USE:
     	    	{
     	        alt76 = 16;
     	        }
     	        break;
-    	    case 28:
+    	    case GROUP:
     	    	{
     	        int LA76_19 = input.LA(2);
 
@@ -319,22 +319,22 @@ public partial class vamsCSharp3Parser : Parser
     	        }
     	        }
     	        break;
-    	    case 57:
+    	    case NATURE:
     	    	{
     	        alt76 = 19;
     	        }
     	        break;
-    	    case 58:
+    	    case SUBNATURE:
     	    	{
     	        alt76 = 20;
     	        }
     	        break;
-    	    case 29:
+    	    case QUANTITY:
     	    	{
     	        alt76 = 21;
     	        }
     	        break;
-    	    case 59:
+    	    case TERMINAL:
     	    	{
     	        alt76 = 22;
     	        }

@@ -44,7 +44,7 @@ public partial class vamsCSharp3Parser : Parser
             	    // The loop repeats only while the next token can start a
             	    // block_declarative_item. Any other token ends the part, so zero items is
             	    // valid and still yields an empty T_block_declarative_part node.
-            	    if ( (LA1046_0 == 8 || LA1046_0 == 22 || (LA1046_0 >= USE && LA1046_0 <= QUANTITY) || LA1046_0 == 34 || LA1046_0 == 38 || (LA1046_0 >= PROCEDURE && LA1046_0 <= FUNCTION) || (LA1046_0 >= TYPE && LA1046_0 <= SIGNAL) || (LA1046_0 >= FILE && LA1046_0 <= TERMINAL) || LA1046_0 == LIMIT || LA1046_0 == 44 || (LA1046_0 >= PURE && LA1046_0 <= IMPURE)) )
+            	    if ( (LA1046_0 == ALIAS || LA1046_0 == ATTRIBUTE || (LA1046_0 >= USE && LA1046_0 <= QUANTITY) || LA1046_0 == COMPONENT || LA1046_0 == CONSTANT || (LA1046_0 >= PROCEDURE && LA1046_0 <= FUNCTION) || (LA1046_0 >= TYPE && LA1046_0 <= SIGNAL) || (LA1046_0 >= FILE && LA1046_0 <= TERMINAL) || LA1046_0 == LIMIT || LA1046_0 == DISCONNECT || (LA1046_0 >= PURE && LA1046_0 <= IMPURE)) )
             	    {
             	        alt1046 = 1;
             	    }
@@ -854,7 +854,7 @@ public partial class vamsCSharp3Parser : Parser
             	    // The loop continues while the next token can start an architecture statement,
             	    // for example an identifier, literal, LPAREN or sign. Any other token, such as
             	    // END, ends the part, and an empty part is allowed.
-            	    if ( (LA1059_0 == NEW || (LA1059_0 >= POSTPONED && LA1059_0 <= ASSERT) || LA1059_0 == 30 || LA1059_0 == 32 || (LA1059_0 >= ABS && LA1059_0 <= NOT) || LA1059_0 == 65 || LA1059_0 == 75 || LA1059_0 == 94 || LA1059_0 == 105 || (LA1059_0 >= DECIMAL_LITERAL && LA1059_0 <= BASED_LITERAL) || LA1059_0 == LPAREN || (LA1059_0 >= PLUS && LA1059_0 <= MINUS) || (LA1059_0 >= CHARACTER_LITERAL && LA1059_0 <= STRING_LITERAL) || (LA1059_0 >= BASIC_IDENTIFIER && LA1059_0 <= BIT_STRING_LITERAL)) )
+            	    if ( (LA1059_0 == NEW || (LA1059_0 >= POSTPONED && LA1059_0 <= ASSERT) || LA1059_0 == BREAK || LA1059_0 == CASE || (LA1059_0 >= ABS && LA1059_0 <= NOT) || LA1059_0 == IF || LA1059_0 == NULLTOK || LA1059_0 == WITH || LA1059_0 == PROCEDURAL || (LA1059_0 >= DECIMAL_LITERAL && LA1059_0 <= BASED_LITERAL) || LA1059_0 == LPAREN || (LA1059_0 >= PLUS && LA1059_0 <= MINUS) || (LA1059_0 >= CHARACTER_LITERAL && LA1059_0 <= STRING_LITERAL) || (LA1059_0 >= BASIC_IDENTIFIER && LA1059_0 <= BIT_STRING_LITERAL)) )
             	    {
             	        alt1059 = 1;
             	    }

@@ -107,7 +107,7 @@ namespace Antlr.Vhdl {
             	{
             	    int LA114_1 = input.LA(2);
 
-            	    if ( (LA114_1 == 93 || LA114_1 == 109 || LA114_1 == 352 || LA114_1 == COMMA) ) 
+            	    if ( (LA114_1 == THROUGH || LA114_1 == TOLERANCE || LA114_1 == VARASGN || LA114_1 == COMMA) ) 
             	    {
             	        alt114 = 1;
             	    }
@@ -637,7 +637,7 @@ namespace Antlr.Vhdl {
             	// A break list may start with an identifier (its name), with FOR (a selector
             	// clause) or with token type 362; any other token, such as WHEN or SEMI, means
             	// there is no list.
-            	if ( ((LA118_0 >= BASIC_IDENTIFIER && LA118_0 <= EXTENDED_IDENTIFIER) || LA118_0 == FOR || LA118_0 == 362) ) 
+            	if ( ((LA118_0 >= BASIC_IDENTIFIER && LA118_0 <= EXTENDED_IDENTIFIER) || LA118_0 == FOR || LA118_0 == STRING_LITERAL) ) 
             	{
             	    alt118 = 1;
             	}

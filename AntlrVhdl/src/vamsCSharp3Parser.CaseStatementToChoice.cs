@@ -498,8 +498,8 @@ public partial class vamsCSharp3Parser : Parser
             // Tokens that cannot start a plain identifier skip the identifier predicate. A range
             // is tried first and a simple expression second, so an expression that continues into
             // a range bound becomes a discrete_range choice.
-            case 355:
-            case 356:
+            case PLUS:
+            case MINUS:
             	{
                 int LA131_2 = input.LA(2);
 
@@ -521,7 +521,7 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 }
                 break;
-            case 362:
+            case STRING_LITERAL:
             	{
                 int LA131_3 = input.LA(2);
 
@@ -543,7 +543,7 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 }
                 break;
-            case 353:
+            case LPAREN:
             	{
                 int LA131_4 = input.LA(2);
 
@@ -565,7 +565,7 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 }
                 break;
-            case 75:
+            case NULLTOK:
             	{
                 int LA131_5 = input.LA(2);
 
@@ -587,7 +587,7 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 }
                 break;
-            case 370:
+            case BIT_STRING_LITERAL:
             	{
                 int LA131_6 = input.LA(2);
 
@@ -609,7 +609,7 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 }
                 break;
-            case 361:
+            case CHARACTER_LITERAL:
             	{
                 int LA131_7 = input.LA(2);
 
@@ -631,8 +631,8 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 }
                 break;
-            case 350:
-            case 351:
+            case DECIMAL_LITERAL:
+            case BASED_LITERAL:
             	{
                 int LA131_8 = input.LA(2);
 
@@ -676,7 +676,7 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 }
                 break;
-            case 62:
+            case ABS:
             	{
                 int LA131_10 = input.LA(2);
 

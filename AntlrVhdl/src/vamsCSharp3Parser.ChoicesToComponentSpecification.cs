@@ -282,7 +282,7 @@ public partial class vamsCSharp3Parser : Parser {
             	// PORT or SEMI. When SEMI is next, binding_indication is entered even though SEMI
             	// is also the token expected right after it. Whether that parses depends on
             	// binding_indication accepting empty input.
-            	if ( (LA129_0 == 24 || LA129_0 == GENERIC || LA129_0 == PORT || LA129_0 == SEMI) )
+            	if ( (LA129_0 == USE || LA129_0 == GENERIC || LA129_0 == PORT || LA129_0 == SEMI) )
             	{
             	    alt129 = 1;
             	}

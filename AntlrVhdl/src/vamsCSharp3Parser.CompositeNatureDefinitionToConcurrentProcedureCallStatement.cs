@@ -526,7 +526,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	
     	    	// The break list is entered on an identifier or on either of the two specific
     	    	// token types tested here. Any other token skips it.
-    	    	if ( (LA75_0 == 25 || LA75_0 == 362 || (LA75_0 >= BASIC_IDENTIFIER && LA75_0 <= EXTENDED_IDENTIFIER)) )
+    	    	if ( (LA75_0 == FOR || LA75_0 == STRING_LITERAL || (LA75_0 >= BASIC_IDENTIFIER && LA75_0 <= EXTENDED_IDENTIFIER)) )
     	    	{
     	    	    alt75 = 1;
     	    	}

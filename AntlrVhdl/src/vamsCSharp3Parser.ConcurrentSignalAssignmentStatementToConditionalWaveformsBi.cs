@@ -108,7 +108,7 @@ public partial class vamsCSharp3Parser : Parser {
     	    	// An identifier or either of the two listed token types starts a conditional
     	    	// assignment. WITH starts a selected one. Any other token has no viable
     	    	// alternative.
-    	    	if ( (LA138_0 == 353 || LA138_0 == 362) || (LA138_0 >= BASIC_IDENTIFIER && LA138_0 <= EXTENDED_IDENTIFIER) )
+    	    	if ( (LA138_0 == LPAREN || LA138_0 == STRING_LITERAL) || (LA138_0 >= BASIC_IDENTIFIER && LA138_0 <= EXTENDED_IDENTIFIER) )
     	    	{
     	    	    alt138 = 1;
     	    	}

@@ -262,7 +262,7 @@ namespace Antlr.Vhdl {
             	    break;
             	// Token type 22 is matched by its raw number because the grammar names it by a
             	// literal. It selects the attribute_specification alternative.
-            	case 22:
+            	case ATTRIBUTE:
             		{
             	    alt53 = 2;
             	    }
@@ -458,7 +458,7 @@ namespace Antlr.Vhdl {
                 	    // configuration_declarative_item exactly. A token added there but not here
                 	    // would end the loop early, and one added here but not there would throw
                 	    // inside the item rule.
-                	    if ( (LA54_0 == USE || LA54_0 == 22 || LA54_0 == GROUP) )
+                	    if ( (LA54_0 == USE || LA54_0 == ATTRIBUTE || LA54_0 == GROUP) )
                 	    {
                 	        alt54 = 1;
                 	    }
@@ -586,7 +586,7 @@ namespace Antlr.Vhdl {
             	    // of instance labels.
             	    int LA55_1 = input.LA(2);
 
-            	    if ( (LA55_1 == 33 || LA55_1 == ALL) )
+            	    if ( (LA55_1 == OTHERS || LA55_1 == ALL) )
             	    {
             	        alt55 = 2;
             	    }
@@ -613,7 +613,7 @@ namespace Antlr.Vhdl {
             	            throw nvae_d55s2;
             	        }
             	    }
-            	    else if ( (LA55_1 == 362) )
+            	    else if ( (LA55_1 == STRING_LITERAL) )
             	    {
             	        alt55 = 1;
             	    }

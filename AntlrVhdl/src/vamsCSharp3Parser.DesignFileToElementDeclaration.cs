@@ -48,11 +48,11 @@ public partial class vamsCSharp3Parser : Parser
             	    int alt1 = 2;
             	    switch ( input.LA(1) ) 
             	    {
-            	    case 4:
-            	    case 24:
-            	    case 37:
-            	    case 46:
-            	    case 49:
+            	    case ARCHITECTURE:
+            	    case USE:
+            	    case CONFIGURATION:
+            	    case ENTITY:
+            	    case PACKAGE:
             	    case LIBRARY:
             	    	alt1 = 1;
             	        break;

@@ -457,7 +457,7 @@ public partial class vamsCSharp3Parser : Parser
             	// Membership is tested with token type ranges. The ranges depend on the numeric
             	// order of the token type constants, so renumbering tokens changes which keywords
             	// are accepted.
-            	if ( input.LA(1) == 4 || (input.LA(1) >= VARIABLE && input.LA(1) <= QUANTITY) || input.LA(1) == COMPONENT || (input.LA(1) >= CONFIGURATION && input.LA(1) <= CONSTANT) || (input.LA(1) >= ENTITY && input.LA(1) <= TERMINAL) ) 
+            	if ( input.LA(1) == ARCHITECTURE || (input.LA(1) >= VARIABLE && input.LA(1) <= QUANTITY) || input.LA(1) == COMPONENT || (input.LA(1) >= CONFIGURATION && input.LA(1) <= CONSTANT) || (input.LA(1) >= ENTITY && input.LA(1) <= TERMINAL) ) 
             	{
             	    input.Consume();
             	    // The node is only created when not backtracking, but the token is consumed

@@ -101,7 +101,7 @@ public entity_declarative_item_return entity_declarative_item() {
     	    // speculatively. Only if that fails is a body tried through synpred172. The order
     	    // matters: a body presumably begins with the same header as a declaration, so testing
     	    // the body first would decide on the longer form wherever the header matches.
-    	    case 47:
+    	    case PROCEDURE:
     	    	{
     	        // The second token is read here but never tested. The decision is made entirely by
     	        // the predicates that follow.
@@ -136,7 +136,7 @@ public entity_declarative_item_return entity_declarative_item() {
     	        break;
     	    // Same subprogram declaration versus body choice as the case above, for another token
     	    // that can start either form.
-    	    case 110:
+    	    case PURE:
     	    	{
     	        int LA171_2 = input.LA(2);
 
@@ -159,7 +159,7 @@ public entity_declarative_item_return entity_declarative_item() {
     	        }
     	        break;
     	    // Same subprogram declaration versus body choice, for a third starting token.
-    	    case 111:
+    	    case IMPURE:
     	    	{
     	        int LA171_3 = input.LA(2);
 
@@ -182,7 +182,7 @@ public entity_declarative_item_return entity_declarative_item() {
     	        }
     	        break;
     	    // Same subprogram declaration versus body choice, for a fourth starting token.
-    	    case 48:
+    	    case FUNCTION:
     	    	{
     	        int LA171_4 = input.LA(2);
 
@@ -204,40 +204,40 @@ public entity_declarative_item_return entity_declarative_item() {
     	        }
     	        }
     	        break;
-    	    case 50:
+    	    case TYPE:
     	    	{
     	        alt171 = 3;
     	        }
     	        break;
-    	    case 51:
+    	    case SUBTYPE:
     	    	{
     	        alt171 = 4;
     	        }
     	        break;
-    	    case 38:
+    	    case CONSTANT:
     	    	{
     	        alt171 = 5;
     	        }
     	        break;
-    	    case 52:
+    	    case SIGNAL:
     	    	{
     	        alt171 = 6;
     	        }
     	        break;
     	    // Both token kinds lead to the variable declaration alternative. Either one may begin
     	    // that construct.
-    	    case 26:
-    	    case 27:
+    	    case SHARED:
+    	    case VARIABLE:
     	    	{
     	        alt171 = 7;
     	        }
     	        break;
-    	    case 56:
+    	    case FILE:
     	    	{
     	        alt171 = 8;
     	        }
     	        break;
-    	    case 8:
+    	    case ALIAS:
     	    	{
     	        alt171 = 9;
     	        }
@@ -245,7 +245,7 @@ public entity_declarative_item_return entity_declarative_item() {
     	    // This token starts both an attribute declaration and an attribute specification. The
     	    // declaration is tried first, and the specification only if the declaration predicate
     	    // fails.
-    	    case 22:
+    	    case ATTRIBUTE:
     	    	{
     	        int LA171_13 = input.LA(2);
 
@@ -267,17 +267,17 @@ public entity_declarative_item_return entity_declarative_item() {
     	        }
     	        }
     	        break;
-    	    case 44:
+    	    case DISCONNECT:
     	    	{
     	        alt171 = 12;
     	        }
     	        break;
-    	    case 108:
+    	    case LIMIT:
     	    	{
     	        alt171 = 13;
     	        }
     	        break;
-    	    case 24:
+    	    case USE:
     	    	{
     	        alt171 = 14;
     	        }
@@ -285,7 +285,7 @@ public entity_declarative_item_return entity_declarative_item() {
     	    // This token starts both a group template declaration and a group declaration. The
     	    // template form is tried first, and the plain group declaration only when the template
     	    // predicate fails.
-    	    case 28:
+    	    case GROUP:
     	    	{
     	        int LA171_17 = input.LA(2);
 
@@ -307,22 +307,22 @@ public entity_declarative_item_return entity_declarative_item() {
     	        }
     	        }
     	        break;
-    	    case 57:
+    	    case NATURE:
     	    	{
     	        alt171 = 17;
     	        }
     	        break;
-    	    case 58:
+    	    case SUBNATURE:
     	    	{
     	        alt171 = 18;
     	        }
     	        break;
-    	    case 29:
+    	    case QUANTITY:
     	    	{
     	        alt171 = 19;
     	        }
     	        break;
-    	    case 59:
+    	    case TERMINAL:
     	    	{
     	        alt171 = 20;
     	        }

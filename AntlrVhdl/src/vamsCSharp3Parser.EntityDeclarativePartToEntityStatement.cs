@@ -36,7 +36,7 @@ public partial class vamsCSharp3Parser : Parser
 			    	    	    // and is left for the caller, so a new kind of declarative item
 			    	    	    // must also be added to this token set, or it will silently end
 			    	    	    // the part.
-			    	    	    if ( (LA246_0 == 8 || LA246_0 == 22 || LA246_0 == 24 || LA246_0 == 38 || LA246_0 == 44 || (LA246_0 >= SHARED && LA246_0 <= QUANTITY) || (LA246_0 >= PROCEDURE && LA246_0 <= FUNCTION) || (LA246_0 >= TYPE && LA246_0 <= SIGNAL) || (LA246_0 >= FILE && LA246_0 <= TERMINAL) || LA246_0 == LIMIT || (LA246_0 >= PURE && LA246_0 <= IMPURE)) )
+			    	    	    if ( (LA246_0 == ALIAS || LA246_0 == ATTRIBUTE || LA246_0 == USE || LA246_0 == CONSTANT || LA246_0 == DISCONNECT || (LA246_0 >= SHARED && LA246_0 <= QUANTITY) || (LA246_0 >= PROCEDURE && LA246_0 <= FUNCTION) || (LA246_0 >= TYPE && LA246_0 <= SIGNAL) || (LA246_0 >= FILE && LA246_0 <= TERMINAL) || LA246_0 == LIMIT || (LA246_0 >= PURE && LA246_0 <= IMPURE)) )
 			    	    	    {
 			    	    	        alt246 = 1;
 			    	    	    }
@@ -405,10 +405,10 @@ public partial class vamsCSharp3Parser : Parser
 			    	    // tag must also be added to these cases.
 			    	    switch ( input.LA(1) ) 
 			    	    {
-			    	    case 361:
-			    	    case 362:
-			    	    case 368:
-			    	    case 369:
+			    	    case CHARACTER_LITERAL:
+			    	    case STRING_LITERAL:
+			    	    case BASIC_IDENTIFIER:
+			    	    case EXTENDED_IDENTIFIER:
 			    	    	{
 			    	        alt251 = 1;
 			    	        }
@@ -804,7 +804,7 @@ public partial class vamsCSharp3Parser : Parser
     	                throw nvae_d252s6;
     	            }
     	        }
-    	        else if ( (LA252_1 == 353 || LA252_1 == 360 || (LA252_1 >= DOT && LA252_1 <= APOSTROPHE) || LA252_1 == LBRACKET) )
+    	        else if ( (LA252_1 == LPAREN || LA252_1 == SEMI || (LA252_1 >= DOT && LA252_1 <= APOSTROPHE) || LA252_1 == LBRACKET) )
     	        {
     	            alt252 = 3;
     	        }

@@ -782,7 +782,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	    // parses the operator plus a relation and only a success extends the chain, so
     	    	    // an operator that cannot be followed by a relation ends the expression and is
     	    	    // left for the caller.
-    	    	    case 76:
+    	    	    case AND:
     	    	    	{
     	    	        int LA79_2 = input.LA(2);
     	    	        
@@ -796,7 +796,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	        
     	    	        }
     	    	        break;
-    	    	    case 77:
+    	    	    case OR:
     	    	    	{
     	    	        int LA79_3 = input.LA(2);
     	    	        
@@ -807,7 +807,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	        
     	    	        }
     	    	        break;
-    	    	    case 78:
+    	    	    case NAND:
     	    	    	{
     	    	        int LA79_4 = input.LA(2);
     	    	        
@@ -818,7 +818,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	        
     	    	        }
     	    	        break;
-    	    	    case 79:
+    	    	    case NOR:
     	    	    	{
     	    	        int LA79_5 = input.LA(2);
     	    	        
@@ -829,7 +829,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	        
     	    	        }
     	    	        break;
-    	    	    case 80:
+    	    	    case XOR:
     	    	    	{
     	    	        int LA79_6 = input.LA(2);
     	    	        
@@ -840,7 +840,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	        
     	    	        }
     	    	        break;
-    	    	    case 81:
+    	    	    case XNOR:
     	    	    	{
     	    	        int LA79_7 = input.LA(2);
     	    	        

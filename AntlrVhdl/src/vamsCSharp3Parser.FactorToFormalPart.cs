@@ -53,16 +53,16 @@ public partial class  vamsCSharp3Parser : Parser
         int alt209 = 3;
         switch ( input.LA(1) ) 
         {
-        case 11:
+        case NEW:
         case NULLTOK:
-        case 350:
-        case 351:
-        case 353:
-        case 361:
-        case 362:
-        case 368:
-        case 369:
-        case 370:
+        case DECIMAL_LITERAL:
+        case BASED_LITERAL:
+        case LPAREN:
+        case CHARACTER_LITERAL:
+        case STRING_LITERAL:
+        case BASIC_IDENTIFIER:
+        case EXTENDED_IDENTIFIER:
+        case BIT_STRING_LITERAL:
             {
             alt209 = 1;
             }

@@ -343,7 +343,7 @@ public partial class vamsCSharp3Parser : Parser
             	// one that keeps the declaration loop in helpgenerate_statement going, plus BEGIN.
             	// With BEGIN in the set, "GENERATE BEGIN" still takes this branch and gives an
             	// empty declarative part rather than an error.
-            	if ( (LA193_0 == 8 || LA193_0 == BEGIN || LA193_0 == 22 || (LA193_0 >= USE && LA193_0 <= QUANTITY) || LA193_0 == 34 || LA193_0 == 38 || LA193_0 == 44 || (LA193_0 >= PROCEDURE && LA193_0 <= FUNCTION) || (LA193_0 >= TYPE && LA193_0 <= SIGNAL) || (LA193_0 >= FILE && LA193_0 <= TERMINAL) || LA193_0 == LIMIT || (LA193_0 >= PURE && LA193_0 <= IMPURE)) )
+            	if ( (LA193_0 == ALIAS || LA193_0 == BEGIN || LA193_0 == ATTRIBUTE || (LA193_0 >= USE && LA193_0 <= QUANTITY) || LA193_0 == COMPONENT || LA193_0 == CONSTANT || LA193_0 == DISCONNECT || (LA193_0 >= PROCEDURE && LA193_0 <= FUNCTION) || (LA193_0 >= TYPE && LA193_0 <= SIGNAL) || (LA193_0 >= FILE && LA193_0 <= TERMINAL) || LA193_0 == LIMIT || (LA193_0 >= PURE && LA193_0 <= IMPURE)) )
             	{
             	    alt193 = 1;
             	}
@@ -376,7 +376,7 @@ public partial class vamsCSharp3Parser : Parser
             	    // The loop continues while the next token can begin an architecture_statement;
             	    // any other token, END included, exits, so an empty body is accepted and END
             	    // is then required.
-            	    if ( (LA194_0 == NEW || (LA194_0 >= POSTPONED && LA194_0 <= ASSERT) || LA194_0 == 30 || LA194_0 == 32 || (LA194_0 >= ABS && LA194_0 <= NOT) || LA194_0 == IF || LA194_0 == 75 || LA194_0 == 94 || LA194_0 == 105 || (LA194_0 >= DECIMAL_LITERAL && LA194_0 <= BASED_LITERAL) || LA194_0 == LPAREN || (LA194_0 >= PLUS && LA194_0 <= MINUS) || (LA194_0 >= CHARACTER_LITERAL && LA194_0 <= STRING_LITERAL) || (LA194_0 >= BASIC_IDENTIFIER && LA194_0 <= BIT_STRING_LITERAL)) )
+            	    if ( (LA194_0 == NEW || (LA194_0 >= POSTPONED && LA194_0 <= ASSERT) || LA194_0 == BREAK || LA194_0 == CASE || (LA194_0 >= ABS && LA194_0 <= NOT) || LA194_0 == IF || LA194_0 == NULLTOK || LA194_0 == WITH || LA194_0 == PROCEDURAL || (LA194_0 >= DECIMAL_LITERAL && LA194_0 <= BASED_LITERAL) || LA194_0 == LPAREN || (LA194_0 >= PLUS && LA194_0 <= MINUS) || (LA194_0 >= CHARACTER_LITERAL && LA194_0 <= STRING_LITERAL) || (LA194_0 >= BASIC_IDENTIFIER && LA194_0 <= BIT_STRING_LITERAL)) )
             	    {
             	        alt194 = 1;
             	    }
@@ -542,7 +542,7 @@ public partial class vamsCSharp3Parser : Parser
             	    // Zero items are allowed: if the first token is not in this set the loop ends
             	    // at once, and the rewrite still yields a T_helpgenerate_statement node with
             	    // no children.
-            	    if ( (LA196_0 == 8 || LA196_0 == 22 || (LA196_0 >= USE && LA196_0 <= QUANTITY) || LA196_0 == 34 || LA196_0 == 38 || LA196_0 == 44 || (LA196_0 >= PROCEDURE && LA196_0 <= FUNCTION) || (LA196_0 >= TYPE && LA196_0 <= SIGNAL) || (LA196_0 >= FILE && LA196_0 <= TERMINAL) || LA196_0 == LIMIT || (LA196_0 >= PURE && LA196_0 <= IMPURE)) )
+            	    if ( (LA196_0 == ALIAS || LA196_0 == ATTRIBUTE || (LA196_0 >= USE && LA196_0 <= QUANTITY) || LA196_0 == COMPONENT || LA196_0 == CONSTANT || LA196_0 == DISCONNECT || (LA196_0 >= PROCEDURE && LA196_0 <= FUNCTION) || (LA196_0 >= TYPE && LA196_0 <= SIGNAL) || (LA196_0 >= FILE && LA196_0 <= TERMINAL) || LA196_0 == LIMIT || (LA196_0 >= PURE && LA196_0 <= IMPURE)) )
             	    {
             	        alt196 = 1;
             	    }

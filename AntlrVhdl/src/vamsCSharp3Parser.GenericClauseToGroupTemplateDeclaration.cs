@@ -784,7 +784,7 @@ public partial class vamsCSharp3Parser : Parser {
             	// speculation, nothing collected here is used.
             	if ( backtracking == 0 ) stream_identifier.Add(identifier336.Tree);
             	IS337 = (IToken)input.LT(1);
-            	Match(input,9,FOLLOW_IS_in_group_template_declaration7605); if (failed) return retval; 
+            	Match(input,IS,FOLLOW_IS_in_group_template_declaration7605); if (failed) return retval; 
             	if ( backtracking == 0 ) stream_IS.Add(IS337);
 
             	LPAREN338 = (IToken)input.LT(1);

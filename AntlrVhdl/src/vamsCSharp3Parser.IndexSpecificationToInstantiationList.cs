@@ -80,8 +80,8 @@ public partial class vamsCSharp3Parser : Parser {
     	    int alt234 = 2;
     	    switch ( input.LA(1) ) 
     	    {
-    	    case 355:
-    	    case 356:
+    	    case PLUS:
+    	    case MINUS:
     	    	{
     	        // The second lookahead token is read but never used; the decision is made by the
     	        // predicate alone.
@@ -101,8 +101,8 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 368:
-    	    case 369:
+    	    case BASIC_IDENTIFIER:
+    	    case EXTENDED_IDENTIFIER:
     	    	{
     	        int LA234_2 = input.LA(2);
     	        
@@ -116,7 +116,7 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 362:
+    	    case STRING_LITERAL:
     	    	{
     	        int LA234_3 = input.LA(2);
     	        
@@ -144,7 +144,7 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 75:
+    	    case NULLTOK:
     	    	{
     	        int LA234_5 = input.LA(2);
     	        
@@ -158,7 +158,7 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 370:
+    	    case BIT_STRING_LITERAL:
     	    	{
     	        int LA234_6 = input.LA(2);
     	        
@@ -172,7 +172,7 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 361:
+    	    case CHARACTER_LITERAL:
     	    	{
     	        int LA234_7 = input.LA(2);
     	        
@@ -186,8 +186,8 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 350:
-    	    case 351:
+    	    case DECIMAL_LITERAL:
+    	    case BASED_LITERAL:
     	    	{
     	        int LA234_8 = input.LA(2);
     	        
@@ -201,7 +201,7 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 11:
+    	    case NEW:
     	    	{
     	        int LA234_9 = input.LA(2);
     	        
@@ -215,7 +215,7 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 62:
+    	    case ABS:
     	    	{
     	        int LA234_10 = input.LA(2);
     	        
@@ -529,9 +529,9 @@ public partial class vamsCSharp3Parser : Parser {
             switch ( input.LA(1) ) 
             {
             case COMPONENT:
-            case 362:
-            case 368:
-            case 369:
+            case STRING_LITERAL:
+            case BASIC_IDENTIFIER:
+            case EXTENDED_IDENTIFIER:
             	{
                 alt236 = 1;
                 }
@@ -818,8 +818,8 @@ public partial class vamsCSharp3Parser : Parser {
             // are each a single keyword.
             switch ( input.LA(1) ) 
             {
-            case 368:
-            case 369:
+            case BASIC_IDENTIFIER:
+            case EXTENDED_IDENTIFIER:
             	{
                 alt240 = 1;
                 }

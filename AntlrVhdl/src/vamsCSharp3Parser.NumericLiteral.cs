@@ -116,7 +116,7 @@ namespace Antlr.Vhdl
 				    {
 				        alt37 = 1;
 				    }
-				    else if ( (LA37_1 == 9) && (synpred300()) )
+				    else if ( (LA37_1 == IS) && (synpred300()) )
 				    {
 				        alt37 = 1;
 				    }
@@ -124,7 +124,7 @@ namespace Antlr.Vhdl
 				    {
 				        alt37 = 1;
 				    }
-				    else if ( (LA37_1 == 7) && (synpred300()) )
+				    else if ( (LA37_1 == OPEN) && (synpred300()) )
 				    {
 				        alt37 = 1;
 				    }
@@ -220,7 +220,7 @@ namespace Antlr.Vhdl
 				    {
 				        alt37 = 1;
 				    }
-				    else if ( (LA37_1 == 6) && (synpred300()) )
+				    else if ( (LA37_1 == ACROSS) && (synpred300()) )
 				    {
 				        alt37 = 1;
 				    }

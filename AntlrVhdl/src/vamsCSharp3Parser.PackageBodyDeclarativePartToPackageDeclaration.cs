@@ -43,7 +43,7 @@ namespace  Antlr.Vhdl
 						// One token of lookahead decides the loop: only a token that can begin a
 						// package body declarative item enters another pass, and anything else,
 						// such as the closing END, ends the loop without consuming input.
-						if ( (LA220_0 == 8 || LA220_0 == 24 || (LA220_0 >= SHARED && LA220_0 <= GROUP) || LA220_0 == CONSTANT || (LA220_0 >= PROCEDURE && LA220_0 <= FUNCTION) || (LA220_0 >= TYPE && LA220_0 <= SUBTYPE) || LA220_0 == FILE || (LA220_0 >= PURE && LA220_0 <= IMPURE)) )
+						if ( (LA220_0 == ALIAS || LA220_0 == USE || (LA220_0 >= SHARED && LA220_0 <= GROUP) || LA220_0 == CONSTANT || (LA220_0 >= PROCEDURE && LA220_0 <= FUNCTION) || (LA220_0 >= TYPE && LA220_0 <= SUBTYPE) || LA220_0 == FILE || (LA220_0 >= PURE && LA220_0 <= IMPURE)) )
 						{
 							alt220 = 1;
 						}

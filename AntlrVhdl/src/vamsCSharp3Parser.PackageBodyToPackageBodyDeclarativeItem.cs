@@ -275,7 +275,7 @@ public partial class vamsCSharp3Parser : Parser
             {
                 // The cases at 244, 266, 288 and 310 share the same predicate order. Keep them in
                 // step so that every token that can start a subprogram resolves in the same way.
-                case 47 :
+                case PROCEDURE :
                     {
                     	// This second token of lookahead is read but not used in the decision. The
                     	// predicates alone choose between declaration and body.
@@ -307,7 +307,7 @@ public partial class vamsCSharp3Parser : Parser
                     	}
                     }
                     break;
-                case 110 :
+                case PURE :
                     {
                     	int LA97_2 = input.LA(2);
 
@@ -329,7 +329,7 @@ public partial class vamsCSharp3Parser : Parser
                     	}
                     }
                     break;
-                case 111 :
+                case IMPURE :
                     {
                     	int LA97_3 = input.LA(2);
 
@@ -351,7 +351,7 @@ public partial class vamsCSharp3Parser : Parser
                     	}
                     }
                     break;
-                case 48 :
+                case FUNCTION :
                     {
                     	int LA97_4 = input.LA(2);
 
@@ -375,10 +375,10 @@ public partial class vamsCSharp3Parser : Parser
                     break;
                 // Each of these token types starts only one declaration kind, so a single token of
                 // lookahead selects the alternative without a predicate.
-                case 50 :
+                case TYPE :
                     alt97 = 3;
                     break;
-                case 51 :
+                case SUBTYPE :
                     alt97 = 4;
                     break;
                 case CONSTANT :
@@ -386,23 +386,23 @@ public partial class vamsCSharp3Parser : Parser
                     break;
                 // Both of these token types lead to a variable declaration, so they share one
                 // alternative.
-                case 26 :
-                case 27 :
+                case SHARED :
+                case VARIABLE :
                     alt97 = 6;
                     break;
-                case 56 :
+                case FILE :
                     alt97 = 7;
                     break;
-                case 8 :
+                case ALIAS :
                     alt97 = 8;
                     break;
-                case 24 :
+                case USE :
                     alt97 = 9;
                     break;
                 // Both group forms start with this token, so the group template predicate decides.
                 // If it fails, the input is parsed as a group declaration, and any error surfaces
                 // inside that rule rather than here.
-                case 28 :
+                case GROUP :
                     {
                     	int LA97_12 = input.LA(2);
 

@@ -68,46 +68,46 @@ public partial class vamsCSharp3Parser : Parser {
     	    // and 28 start two alternatives each, so those cases look further ahead.
     	    switch ( input.LA(1) ) 
     	    {
-    	    case 47:
-    	    case 48:
-    	    case 110:
-    	    case 111:
+    	    case PROCEDURE:
+    	    case FUNCTION:
+    	    case PURE:
+    	    case IMPURE:
     	    	{
     	        alt120 = 1;
     	        }
     	        break;
-    	    case 50:
+    	    case TYPE:
     	    	{
     	        alt120 = 2;
     	        }
     	        break;
-    	    case 51:
+    	    case SUBTYPE:
     	    	{
     	        alt120 = 3;
     	        }
     	        break;
-    	    case 38:
+    	    case CONSTANT:
     	    	{
     	        alt120 = 4;
     	        }
     	        break;
-    	    case 52:
+    	    case SIGNAL:
     	    	{
     	        alt120 = 5;
     	        }
     	        break;
-    	    case 26:
-    	    case 27:
+    	    case SHARED:
+    	    case VARIABLE:
     	    	{
     	        alt120 = 6;
     	        }
     	        break;
-    	    case 56:
+    	    case FILE:
     	    	{
     	        alt120 = 7;
     	        }
     	        break;
-    	    case 8:
+    	    case ALIAS:
     	    	{
     	        alt120 = 8;
     	        }
@@ -120,7 +120,7 @@ public partial class vamsCSharp3Parser : Parser {
     	    // Token type 22 starts both attribute_declaration (alternative 10) and
     	    // attribute_specification (alternative 11). Up to three tokens are needed to tell them
     	    // apart.
-    	    case 22:
+    	    case ATTRIBUTE:
     	    	{
     	        int LA120_10 = input.LA(2);
     	        
@@ -151,7 +151,7 @@ public partial class vamsCSharp3Parser : Parser {
     	                throw nvae_d120s17;
     	            }
     	        }
-    	        else if ( (LA120_10 == 6 || LA120_10 == 23 || LA120_10 == 93 || LA120_10 == 109 || LA120_10 == REFERENCE) ) 
+    	        else if ( (LA120_10 == ACROSS || LA120_10 == RANGETOK || LA120_10 == THROUGH || LA120_10 == TOLERANCE || LA120_10 == REFERENCE) ) 
     	        {
     	            alt120 = 11;
     	        }
@@ -167,12 +167,12 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 44:
+    	    case DISCONNECT:
     	    	{
     	        alt120 = 12;
     	        }
     	        break;
-    	    case 24:
+    	    case USE:
     	    	{
     	        alt120 = 13;
     	        }
@@ -180,7 +180,7 @@ public partial class vamsCSharp3Parser : Parser {
     	    // Token type 28 starts both group_template_declaration (alternative 14) and
     	    // group_declaration (alternative 15). Both need an identifier second, and the third
     	    // token decides between them.
-    	    case 28:
+    	    case GROUP:
     	    	{
     	        int LA120_13 = input.LA(2);
     	        
@@ -189,7 +189,7 @@ public partial class vamsCSharp3Parser : Parser {
     	            int LA120_19 = input.LA(3);
     	            
     	            // Token type 9 after the identifier selects the group template.
-    	            if ( (LA120_19 == 9) ) 
+    	            if ( (LA120_19 == IS) ) 
     	            {
     	                alt120 = 14;
     	            }
@@ -218,17 +218,17 @@ public partial class vamsCSharp3Parser : Parser {
     	        }
     	        }
     	        break;
-    	    case 57:
+    	    case NATURE:
     	    	{
     	        alt120 = 16;
     	        }
     	        break;
-    	    case 58:
+    	    case SUBNATURE:
     	    	{
     	        alt120 = 17;
     	        }
     	        break;
-    	    case 59:
+    	    case TERMINAL:
     	    	{
     	        alt120 = 18;
     	        }

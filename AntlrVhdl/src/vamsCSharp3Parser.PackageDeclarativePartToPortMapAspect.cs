@@ -26,7 +26,7 @@ public partial class vamsCSharp3Parser : Parser {
             	// This token set must stay in step with the tokens that can begin a
             	// package_declarative_item. A token left out here ends the loop silently, and the
             	// caller then reports the error at that token instead.
-            	if ( (LA2_0 == 8 || LA2_0 == 22 || LA2_0 == 24 || (LA2_0 >= SHARED && LA2_0 <= GROUP) || LA2_0 == 34 || LA2_0 == 38 || LA2_0 == 44 || (LA2_0 >= PROCEDURE && LA2_0 <= FUNCTION) || (LA2_0 >= TYPE && LA2_0 <= SIGNAL) || (LA2_0 >= FILE && LA2_0 <= TERMINAL) || (LA2_0 >= PURE && LA2_0 <= IMPURE)) )
+            	if ( (LA2_0 == ALIAS || LA2_0 == ATTRIBUTE || LA2_0 == USE || (LA2_0 >= SHARED && LA2_0 <= GROUP) || LA2_0 == COMPONENT || LA2_0 == CONSTANT || LA2_0 == DISCONNECT || (LA2_0 >= PROCEDURE && LA2_0 <= FUNCTION) || (LA2_0 >= TYPE && LA2_0 <= SIGNAL) || (LA2_0 >= FILE && LA2_0 <= TERMINAL) || (LA2_0 >= PURE && LA2_0 <= IMPURE)) )
             	{
             	    alt2 = 1;
             	}

@@ -51,7 +51,7 @@ public partial class vamsCSharp3Parser : Parser
                 alt55 = 4;
                 }
                 break;
-            case 11:
+            case NEW:
             	{
                 alt55 = 5;
                 }
@@ -74,8 +74,8 @@ public partial class vamsCSharp3Parser : Parser
                     alt55 = 6;}
                 }
                 break;
-            case 368:
-            case 369:
+            case BASIC_IDENTIFIER:
+            case EXTENDED_IDENTIFIER:
                 {
                 int LA55_3 = input.LA(2);
                 
@@ -107,7 +107,7 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 }
                 break;
-            case 362:
+            case STRING_LITERAL:
                 {
                 int LA55_4 = input.LA(2);
                 
@@ -136,10 +136,10 @@ public partial class vamsCSharp3Parser : Parser
                 }
                 break;
             // These tokens can only begin a literal, so no predicate is needed.
-            case 350:
-            case 351:
-            case 361:
-            case 370:
+            case DECIMAL_LITERAL:
+            case BASED_LITERAL:
+            case CHARACTER_LITERAL:
+            case BIT_STRING_LITERAL:
                 {
                 alt55 = 4;
                 }
@@ -341,17 +341,17 @@ public partial class vamsCSharp3Parser : Parser
             // declaration and 49 to a package declaration.
             switch ( input.LA(1) ) 
             {
-            case 46:
+            case ENTITY:
                 {
                 alt56 = 1;
                 }
                 break;
-            case 37:
+            case CONFIGURATION:
                 {
                 alt56 = 2;
                 }
                 break;
-            case 49:
+            case PACKAGE:
                 {
                 alt56 = 3;
                 }

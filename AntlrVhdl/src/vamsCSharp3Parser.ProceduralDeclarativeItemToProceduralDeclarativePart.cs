@@ -176,12 +176,12 @@ public partial class vamsCSharp3Parser : Parser {
             	// Both token types lead to variable_declaration; that rule must accept either
             	// token as its first token.
             	case SHARED:
-            	case 27:
+            	case VARIABLE:
             		{
             		alt35 = 6;
             		}
             		break;
-            	case 8:
+            	case ALIAS:
             		{
             		alt35 = 7;
             		}
@@ -189,7 +189,7 @@ public partial class vamsCSharp3Parser : Parser {
             	// This token can begin both attribute_declaration and attribute_specification.
             	// synpred358 is tried first, so the declaration is preferred whenever both could
             	// parse.
-            	case 22:
+            	case ATTRIBUTE:
             		{
             		LA35_9 = input.LA(2);
 
@@ -207,7 +207,7 @@ public partial class vamsCSharp3Parser : Parser {
             		}
             		}
             		break;
-            	case 24:
+            	case USE:
             		{
             		alt35 = 10;
             		}
@@ -816,7 +816,7 @@ public partial class vamsCSharp3Parser : Parser {
             	    // would never be reached from this loop. The range tests depend on the numeric
             	    // ordering of the generated token constants, so they are only correct for the
             	    // token numbering this parser was generated with.
-            	    if ( (LA36_1 == 8 || LA36_1 == 22 || LA36_1 == 24 || (LA36_1 >= SHARED && LA36_1 <= GROUP) || LA36_1 == CONSTANT || (LA36_1 >= PROCEDURE && LA36_1 <= FUNCTION) || (LA36_1 >= TYPE && LA36_1 <= SUBTYPE) || (LA36_1 >= PURE && LA36_1 <= IMPURE)) ) {
+            	    if ( (LA36_1 == ALIAS || LA36_1 == ATTRIBUTE || LA36_1 == USE || (LA36_1 >= SHARED && LA36_1 <= GROUP) || LA36_1 == CONSTANT || (LA36_1 >= PROCEDURE && LA36_1 <= FUNCTION) || (LA36_1 >= TYPE && LA36_1 <= SUBTYPE) || (LA36_1 >= PURE && LA36_1 <= IMPURE)) ) {
             	        alt36 = 1;
             	    }
 

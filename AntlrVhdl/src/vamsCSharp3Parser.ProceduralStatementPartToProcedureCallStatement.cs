@@ -19,21 +19,21 @@ public vamsCSharp3Parser.procedural_statement_part_return procedural_statement_p
 			int alternative = 2;
 			int lookahead = input.LA(1);
 			switch (lookahead) {
-			case 10:
-			case 18:
-			case 20:
-			case 25:
-			case 30:
-			case 32:
-			case 61:
-			case 65:
-			case 73:
-			case 75:
-			case 82:
-			case 88:
-			case 97:
-			case 353:
-			case 362:
+			case RETURN:
+			case ASSERT:
+			case REPORT:
+			case FOR:
+			case BREAK:
+			case CASE:
+			case EXIT:
+			case IF:
+			case WHILE:
+			case NULLTOK:
+			case LOOP:
+			case NEXT:
+			case WAIT:
+			case LPAREN:
+			case STRING_LITERAL:
 				alternative = 1;
 				break;
 			default:

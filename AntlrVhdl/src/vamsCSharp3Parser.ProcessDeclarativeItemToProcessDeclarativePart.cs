@@ -176,7 +176,7 @@ public partial class vamsCSharp3Parser : Parser {
                 break;
             // Both SHARED and token 27 lead to a variable declaration, which is alternative 6.
             case SHARED:
-            case 27:
+            case VARIABLE:
             	{
                 alt62 = 6;
                 }
@@ -200,18 +200,18 @@ public partial class vamsCSharp3Parser : Parser {
                 }
                 break;
             // Token 8 leads only to an alias declaration.
-            case 8:
+            case ALIAS:
             	{
                 alt62 = 8;
                 }
                 break;
             // Token 24 leads only to a use clause.
-            case 24:
+            case USE:
             	{
                 alt62 = 11;
                 }
                 break;
-            case 22:
+            case ATTRIBUTE:
             	{
                 int LA62_17 = input.LA(2);
                 
@@ -852,7 +852,7 @@ public partial class vamsCSharp3Parser : Parser {
             	    // the loop stops before that item and the caller sees it as the end of the
             	    // declarative part; if a token is added here only, process_declarative_item
             	    // throws NoViableAltException on it.
-            	    if ( (LA63_0 == 8 || LA63_0 == 22 || LA63_0 == 24 || (LA63_0 >= SHARED && LA63_0 <= GROUP) || LA63_0 == CONSTANT || (LA63_0 >= PROCEDURE && LA63_0 <= FUNCTION) || (LA63_0 >= TYPE && LA63_0 <= SUBTYPE) || LA63_0 == FILE || (LA63_0 >= PURE && LA63_0 <= IMPURE)) ) 
+            	    if ( (LA63_0 == ALIAS || LA63_0 == ATTRIBUTE || LA63_0 == USE || (LA63_0 >= SHARED && LA63_0 <= GROUP) || LA63_0 == CONSTANT || (LA63_0 >= PROCEDURE && LA63_0 <= FUNCTION) || (LA63_0 >= TYPE && LA63_0 <= SUBTYPE) || LA63_0 == FILE || (LA63_0 >= PURE && LA63_0 <= IMPURE)) ) 
             	    {
             	        alt63 = 1;
             	    }

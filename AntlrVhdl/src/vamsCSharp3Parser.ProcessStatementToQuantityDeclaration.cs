@@ -364,7 +364,7 @@ public partial class vamsCSharp3Parser : Parser
 
                 // The loop continues only while the next token can begin a sequential_statement.
                 // On any other token, typically END, it stops without error.
-                if ( (LA195_0==10||LA195_0==18||LA195_0==20||LA195_0==25||LA195_0==30||LA195_0==32||LA195_0==61||LA195_0==65||LA195_0==73||LA195_0==75||LA195_0==82||LA195_0==88||LA195_0==97||LA195_0==LPAREN||LA195_0==362||(LA195_0 >= BASIC_IDENTIFIER && LA195_0 <= EXTENDED_IDENTIFIER)) )
+                if ( (LA195_0==RETURN||LA195_0==ASSERT||LA195_0==REPORT||LA195_0==FOR||LA195_0==BREAK||LA195_0==CASE||LA195_0==EXIT||LA195_0==IF||LA195_0==WHILE||LA195_0==NULLTOK||LA195_0==LOOP||LA195_0==NEXT||LA195_0==WAIT||LA195_0==LPAREN||LA195_0==STRING_LITERAL||(LA195_0 >= BASIC_IDENTIFIER && LA195_0 <= EXTENDED_IDENTIFIER)) )
                 {
                     alt195 = 1;
                 }

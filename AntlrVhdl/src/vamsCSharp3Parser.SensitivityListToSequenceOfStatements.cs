@@ -189,7 +189,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	    // The listed token types are the ones that can begin a sequential_statement;
     	    	    // any other lookahead ends the loop without error, so an unrecognised token is
     	    	    // left for the caller to reject.
-    	    	    if ( (LA118_0 == 10 || LA118_0 == 18 || LA118_0 == 20 || LA118_0 == 25 || LA118_0 == 30 || LA118_0 == 32 || LA118_0 == 61 || LA118_0 == 65 || LA118_0 == 73 || LA118_0 == 75 || LA118_0 == 82 || LA118_0 == 88 || LA118_0 == 97 || LA118_0 == 353 || LA118_0 == 362 || (LA118_0 >= 368 && LA118_0 <= 369)) )
+    	    	    if ( (LA118_0 == RETURN || LA118_0 == ASSERT || LA118_0 == REPORT || LA118_0 == FOR || LA118_0 == BREAK || LA118_0 == CASE || LA118_0 == EXIT || LA118_0 == IF || LA118_0 == WHILE || LA118_0 == NULLTOK || LA118_0 == LOOP || LA118_0 == NEXT || LA118_0 == WAIT || LA118_0 == LPAREN || LA118_0 == STRING_LITERAL || (LA118_0 >= BASIC_IDENTIFIER && LA118_0 <= EXTENDED_IDENTIFIER)) )
     	    	    {
     	    	        alt118 = 1;
     	    	    }

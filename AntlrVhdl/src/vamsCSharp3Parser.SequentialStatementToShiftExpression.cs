@@ -931,7 +931,7 @@ public partial class vamsCSharp3Parser : Parser
     	    	// The optional part is entered only when the next token falls in this range and
     	    	// the trial parse synpred441 also succeeds. Otherwise, the expression ends after
     	    	// the first operand without consuming anything more.
-    	    	if ( ((LA357_0 >= 98 && LA357_0 <= 103)) )
+    	    	if ( ((LA357_0 >= SLL && LA357_0 <= ROR)) )
     	    	{
     	    	    int LA357_1 = input.LA(2);
 

@@ -638,7 +638,7 @@ namespace Antlr.Vhdl{
     	    	// Token type 9 is matched as the optional IS keyword here. The match below uses
     	    	// the same number, so both checks must change together if the token numbering
     	    	// changes.
-    	    	if ( (LA78_0 == 9) )
+    	    	if ( (LA78_0 == IS) )
     	    	{
     	    	    alt78 = 1;
     	    	}
@@ -647,7 +647,7 @@ namespace Antlr.Vhdl{
     	    	    case 1 :
     	    	        // D:\\DropBox\\Code\\VAMS_Parser_VHDLReferenced\\AntlrForVAMS\\vamsCSharp3.g:175:32: IS
     	    	        {
-    	    	        	IS235=(IToken)input.LT(1); Match(input,9,FOLLOW_IS_in_simultaneous_procedural_statement13255); if (failed) return retval; 
+    	    	        	IS235=(IToken)input.LT(1); Match(input,IS,FOLLOW_IS_in_simultaneous_procedural_statement13255); if (failed) return retval; 
     	    	        	if ( backtracking == 0 ) stream_IS.Add(IS235);
     	    	        
     	    	        }

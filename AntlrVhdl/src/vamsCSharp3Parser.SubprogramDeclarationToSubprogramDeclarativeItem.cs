@@ -183,13 +183,13 @@ namespace Antlr.Vhdl
 				// switch below.
 				switch ( input.LA(1) )
 				{
-				case 8:
+				case ALIAS:
 					{
 					// This token can start only alias_declaration, so no predicate is needed.
 					alt491 = 8;
 					}
 					break;
-				case 22:
+				case ATTRIBUTE:
 					{
 					int LA491_12 = input.LA(2);
 
@@ -218,19 +218,19 @@ namespace Antlr.Vhdl
 					}
 					}
 					break;
-				case 24:
+				case USE:
 					{
 					alt491 = 11;
 					}
 					break;
 				// Two token types lead to the same alternative, variable_declaration.
-				case 26:
-				case 27:
+				case SHARED:
+				case VARIABLE:
 					{
 					alt491 = 6;
 					}
 					break;
-				case 28:
+				case GROUP:
 					{
 					int LA491_13 = input.LA(2);
 
@@ -248,12 +248,12 @@ namespace Antlr.Vhdl
 					}
 					}
 					break;
-				case 38:
+				case CONSTANT:
 					{
 					alt491 = 5;
 					}
 					break;
-				case 47:
+				case PROCEDURE:
 					{
 					int LA491_1 = input.LA(2);
 
@@ -285,7 +285,7 @@ namespace Antlr.Vhdl
 					}
 					}
 					break;
-				case 110:
+				case PURE:
 					{
 					int LA491_2 = input.LA(2);
 
@@ -310,7 +310,7 @@ namespace Antlr.Vhdl
 					}
 					}
 					break;
-				case 111:
+				case IMPURE:
 					{
 					int LA491_3 = input.LA(2);
 
@@ -332,7 +332,7 @@ namespace Antlr.Vhdl
 					}
 					}
 					break;
-				case 48:
+				case FUNCTION:
 					{
 					int LA491_4 = input.LA(2);
 
@@ -354,17 +354,17 @@ namespace Antlr.Vhdl
 					}
 					}
 					break;
-				case 50:
+				case TYPE:
 					{
 					alt491 = 3;
 					}
 					break;
-				case 51:
+				case SUBTYPE:
 					{
 					alt491 = 4;
 					}
 					break;
-				case 56:
+				case FILE:
 					{
 					alt491 = 7;
 					}

@@ -23,7 +23,7 @@ public vamsCSharp3Parser.subprogram_declarative_part_return subprogram_declarati
       int LA238_0 = ((IIntStream) input).LA(1);
       // The loop keeps going only while the next token can start a declarative item; any other
       // token ends the part without error, so an empty part yields a node with no children.
-      if (LA238_0 == CONSTANT || LA238_0 == 8 || (LA238_0 == 22 || (LA238_0 == 24 || LA238_0 == FILE)) || (LA238_0 >= PROCEDURE && LA238_0 <= FUNCTION) || (LA238_0 >= SHARED && LA238_0 <= GROUP) || (LA238_0 >= TYPE && LA238_0 <= SUBTYPE) || LA238_0 >= PURE && LA238_0 <= IMPURE)
+      if (LA238_0 == CONSTANT || LA238_0 == ALIAS || (LA238_0 == ATTRIBUTE || (LA238_0 == USE || LA238_0 == FILE)) || (LA238_0 >= PROCEDURE && LA238_0 <= FUNCTION) || (LA238_0 >= SHARED && LA238_0 <= GROUP) || (LA238_0 >= TYPE && LA238_0 <= SUBTYPE) || LA238_0 >= PURE && LA238_0 <= IMPURE)
         alt238 = 1;
 
       if (alt238 != 1)
@@ -394,7 +394,7 @@ public vamsCSharp3Parser.subprogram_statement_part_return subprogram_statement_p
       int LA243_0 = ((IIntStream) this.input).LA(1);
       // The loop runs only while the next token can start a sequential statement; any other token,
       // such as the end of the body, stops it without error.
-      if (LA243_0 == 10 || LA243_0 == 18 || (LA243_0 == 20 || LA243_0 == 25) || (LA243_0 == 30 || LA243_0 == 32 || (LA243_0 == 61 || LA243_0 == 65)) || (LA243_0 == 73 || LA243_0 == 75 || (LA243_0 == 82 || LA243_0 == 88)) || (LA243_0 == 97 || LA243_0 == 353 || LA243_0 == 362) || (LA243_0 >= BASIC_IDENTIFIER && LA243_0 <= EXTENDED_IDENTIFIER))
+      if (LA243_0 == RETURN || LA243_0 == ASSERT || (LA243_0 == REPORT || LA243_0 == FOR) || (LA243_0 == BREAK || LA243_0 == CASE || (LA243_0 == EXIT || LA243_0 == IF)) || (LA243_0 == WHILE || LA243_0 == NULLTOK || (LA243_0 == LOOP || LA243_0 == NEXT)) || (LA243_0 == WAIT || LA243_0 == LPAREN || LA243_0 == STRING_LITERAL) || (LA243_0 >= BASIC_IDENTIFIER && LA243_0 <= EXTENDED_IDENTIFIER))
         alt243 = 1;
 
       if (alt243 != 1)
@@ -475,7 +475,7 @@ public vamsCSharp3Parser.subtype_declaration_return subtype_declaration()
     string_literal454 = this.input.LT(1);
     // The IS token is matched by its literal number here rather than by a named constant; it must
     // stay equal to the IS token type.
-    this.Match((IIntStream) this.input, 9, vamsCSharp3Parser.FOLLOW_IS_in_subtype_declaration14153);
+    this.Match((IIntStream) this.input, IS, vamsCSharp3Parser.FOLLOW_IS_in_subtype_declaration14153);
     if (this.failed)
       return retval;
     if (this.backtracking == 0)

@@ -364,7 +364,7 @@ public partial class vamsCSharp3Parser : Parser {
                                  int alt399 = 2;
                                  switch ( input.LA(1) ) 
                                  {
-                                 case 371:
+                                 case MUL:
                                          {
                                          int LA399_2 = input.LA(2);
         
@@ -380,7 +380,7 @@ public partial class vamsCSharp3Parser : Parser {
         
                                          }
                                          break;
-                                 case 372:
+                                 case DIV:
                                          {
                                          int LA399_3 = input.LA(2);
         
@@ -392,7 +392,7 @@ public partial class vamsCSharp3Parser : Parser {
         
                                          }
                                          break;
-                                 case 86:
+                                 case MOD:
                                          {
                                          int LA399_4 = input.LA(2);
         
@@ -404,7 +404,7 @@ public partial class vamsCSharp3Parser : Parser {
         
                                          }
                                          break;
-                                 case 87:
+                                 case REM:
                                          {
                                          int LA399_5 = input.LA(2);
         

@@ -251,7 +251,7 @@ namespace Antlr.Vhdl
             // The first token alone decides between the two assignment forms. WITH starts a
             // selected assignment. LPAREN, token type 362 or an identifier start a conditional
             // assignment.
-            if ( (LA132_0 == LPAREN || LA132_0 == 362 || (LA132_0 >= BASIC_IDENTIFIER && LA132_0 <= EXTENDED_IDENTIFIER)) )
+            if ( (LA132_0 == LPAREN || LA132_0 == STRING_LITERAL || (LA132_0 >= BASIC_IDENTIFIER && LA132_0 <= EXTENDED_IDENTIFIER)) )
             {
                 alt132 = 1;
             }
@@ -388,7 +388,7 @@ namespace Antlr.Vhdl
 
             // break_list is entered on token type 25, token type 362 or an identifier. Any other
             // token skips it, and the trial can still succeed.
-            if ( (LA140_0 == 25 || LA140_0 == 362 || (LA140_0 >= BASIC_IDENTIFIER && LA140_0 <= EXTENDED_IDENTIFIER)) )
+            if ( (LA140_0 == FOR || LA140_0 == STRING_LITERAL || (LA140_0 >= BASIC_IDENTIFIER && LA140_0 <= EXTENDED_IDENTIFIER)) )
             {
                 alt140 = 1;
             }

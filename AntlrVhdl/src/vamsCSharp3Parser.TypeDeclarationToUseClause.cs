@@ -51,7 +51,7 @@ namespace Antlr.Vhdl {
     	    	// Token type 9 is the one matched as IS below; any other lookahead skips the
     	    	// optional definition and goes straight to SEMI, so a missing definition is not an
     	    	// error here.
-    	    	if ( (LA49_0 == 9) )
+    	    	if ( (LA49_0 == IS) )
     	    	{
     	    	    alt49 = 1;
     	    	}
@@ -61,7 +61,7 @@ namespace Antlr.Vhdl {
     	    	        // IS type_definition
     	    	        {
     	    	        	IS12=(IToken)input.LT(1);
-    	    	        	Match(input,9,FOLLOW_IS_in_type_declaration14509); if (failed) return retval; 
+    	    	        	Match(input,IS,FOLLOW_IS_in_type_declaration14509); if (failed) return retval; 
     	    	        	if ( backtracking == 0 ) stream_IS.Add(IS12);
 
     	    	        	PushFollow(FOLLOW_type_definition_in_type_declaration14511);
@@ -178,24 +178,24 @@ namespace Antlr.Vhdl {
     	    	int alt50 = 4;
     	    	switch ( input.LA(1) ) 
     	    	{
-    	    	case 23:
-    	    	case 353:
+    	    	case RANGETOK:
+    	    	case LPAREN:
     	    		{
     	    	    alt50 = 1;
     	    	    }
     	    	    break;
-    	    	case 19:
-    	    	case 92:
+    	    	case ARRAY:
+    	    	case RECORD:
     	    		{
     	    	    alt50 = 2;
     	    	    }
     	    	    break;
-    	    	case 5:
+    	    	case ACCESS:
     	    		{
     	    	    alt50 = 3;
     	    	    }
     	    	    break;
-    	    	case 56:
+    	    	case FILE:
     	    		{
     	    	    alt50 = 4;
     	    	    }

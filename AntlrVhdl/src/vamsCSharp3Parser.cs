@@ -592,7 +592,7 @@ namespace Antlr.Vhdl
             // An identifier or string literal can start both alternatives, so one token of
             // lookahead is not enough here. The syntactic predicate tries name LPAREN
             // speculatively and chooses the first alternative only when that succeeds.
-            if ( ((LA71_0 >= BASIC_IDENTIFIER && LA71_0 <= 369)) )
+            if ( ((LA71_0 >= BASIC_IDENTIFIER && LA71_0 <= EXTENDED_IDENTIFIER)) )
             {
                 // The second lookahead token is read but not used, because the decision is made by
                 // synpred5.
