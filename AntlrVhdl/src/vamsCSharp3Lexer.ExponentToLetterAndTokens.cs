@@ -14,24 +14,24 @@ namespace  Antlr.Vhdl
 {
 public partial class vamsCSharp3Lexer : Lexer {
     // $ANTLR start "EXPONENT"
-    // Manual/VamsVhdlLexer.g:1823:1: fragment EXPONENT : SRA ( DOWNTO | AFTER )? INTEGER ;
+    // Manual/VamsVhdlLexer.g:1823:1: fragment EXPONENT : 'e' ( '+' | '-' )? INTEGER ;
     public void mEXPONENT() 
     {
     	// The optional middle symbol is decided by one symbol of lookahead: if the next symbol is
-    	// DOWNTO or AFTER it is consumed, otherwise the rule goes straight to the integer.
+    	// '+' or '-' it is consumed, otherwise the rule goes straight to the integer.
     	try 
     	{
-            // Manual/VamsVhdlLexer.g:1824:5: ( SRA ( DOWNTO | AFTER )? INTEGER )
-            // Manual/VamsVhdlLexer.g:1825:5: SRA ( DOWNTO | AFTER )? INTEGER
+            // Manual/VamsVhdlLexer.g:1824:5: ( 'e' ( '+' | '-' )? INTEGER )
+            // Manual/VamsVhdlLexer.g:1825:5: 'e' ( '+' | '-' )? INTEGER
             {
-            	// An exponent always starts with SRA; BASED_LITERAL relies on this by calling this
-            	// rule only when the next symbol is SRA.
-            	Match(SRA); if (failed) return ;
-            	// Manual/VamsVhdlLexer.g:1825:9: ( DOWNTO | AFTER )?
+            	// An exponent always starts with 'e'; BASED_LITERAL relies on this by calling this
+            	// rule only when the next symbol is 'e'.
+            	Match('e'); if (failed) return ;
+            	// Manual/VamsVhdlLexer.g:1825:9: ( '+' | '-' )?
             	int alt4 = 2;
             	int LA4_0 = input.LA(1);
             	
-            	if ( (LA4_0 == DOWNTO || LA4_0 == AFTER) )
+            	if ( (LA4_0 == '+' || LA4_0 == '-') )
             	{
             	    alt4 = 1;
             	}
@@ -44,7 +44,7 @@ public partial class vamsCSharp3Lexer : Lexer {
             	        	// input changed between the two reads, and then the usual rule
             	        	// applies: under backtracking it sets failed and returns, otherwise it
             	        	// throws.
-            	        	if ( (input.LA(1) == DOWNTO || input.LA(1) == AFTER) ) 
+            	        	if ( (input.LA(1) == '+' || input.LA(1) == '-') ) 
             	        	{
             	        	    input.Consume();
             	        	    // A successful match clears failed so that callers checking the
@@ -71,7 +71,7 @@ public partial class vamsCSharp3Lexer : Lexer {
             	}
             	
             	// An exponent always ends with an integer; if none follows, the whole exponent
-            	// fails even when SRA and the sign matched.
+            	// fails even when 'e' and the sign matched.
             	mINTEGER(); if (failed) return ;
             
             }
@@ -84,19 +84,19 @@ public partial class vamsCSharp3Lexer : Lexer {
     // $ANTLR end "EXPONENT"
 
     // $ANTLR start "BASED_INTEGER"
-    // Manual/VamsVhdlLexer.g:1829:1: fragment BASED_INTEGER : ( FUNCTION | IF | CASE | GENERATE | GENERIC | PORT | LETTER | BODY | NATURE | UNTIL | ENTITY | WAIT | REQ_PROVIDES | ON | WITH | SELECT | SLL | SRL | SLA | SRA | ROL | ROR )+ ;
+    // Manual/VamsVhdlLexer.g:1829:1: fragment BASED_INTEGER : ( '0'..'9' | '_' | 'a'..'f' )+ ;
     public void mBASED_INTEGER() 
     {
     	// This is a one-or-more loop: the first symbol is required and matched outside the loop,
     	// and the do-loop then takes further symbols until one falls outside the set.
     	try 
     	{
-            // Manual/VamsVhdlLexer.g:1830:5: ( ( FUNCTION | IF | CASE | GENERATE | GENERIC | PORT | LETTER | BODY | NATURE | UNTIL | ENTITY | WAIT | REQ_PROVIDES | ON | WITH | SELECT | SLL | SRL | SLA | SRA | ROL | ROR )+ )
-            // Manual/VamsVhdlLexer.g:1832:5: ( FUNCTION | IF | CASE | GENERATE | GENERIC | PORT | LETTER | BODY | NATURE | UNTIL | ENTITY | WAIT | REQ_PROVIDES | ON | WITH | SELECT | SLL | SRL | SLA | SRA | ROL | ROR )+
+            // Manual/VamsVhdlLexer.g:1830:5: ( ( '0'..'9' | '_' | 'a'..'f' )+ )
+            // Manual/VamsVhdlLexer.g:1832:5: ( '0'..'9' | '_' | 'a'..'f' )+
             {
-            	// The set is tested as two ranges of symbol codes plus SELECT, so the rule depends on
-            	// those codes staying contiguous: FUNCTION through NATURE, and WAIT through ROL.
-            	if ( (input.LA(1) >= FUNCTION && input.LA(1) <= NATURE) || input.LA(1) == SELECT || (input.LA(1) >= WAIT && input.LA(1) <= ROL) ) 
+            	// The set is tested as two ranges of characters plus '_': '0' through '9', and 'a'
+            	// through 'f'.
+            	if ( (input.LA(1) >= '0' && input.LA(1) <= '9') || input.LA(1) == '_' || (input.LA(1) >= 'a' && input.LA(1) <= 'f') ) 
             	{
             	    input.Consume();
             	    failed = false;
@@ -108,16 +108,16 @@ public partial class vamsCSharp3Lexer : Lexer {
             	    Recover(mse);
             	    throw mse;
             	}
-            	// Manual/VamsVhdlLexer.g:1834:5: ( FUNCTION | IF | CASE | GENERATE | GENERIC | PORT | LETTER | BODY | NATURE | UNTIL | ENTITY | WAIT | REQ_PROVIDES | ON | WITH | SELECT | SLL | SRL | SLA | SRA | ROL | ROR )+
+            	// Manual/VamsVhdlLexer.g:1834:5: ( '0'..'9' | '_' | 'a'..'f' )+
             	do 
             	{
             	    int alt5 = 2;
             	    int LA5_0 = input.LA(1);
             	    
-            	    // Inside the loop SELECT is accepted on its own as well as in the two ranges.
+            	    // Inside the loop '_' is accepted on its own as well as in the two ranges.
             	    // A symbol outside all three ends the loop without an error, because at least
             	    // one symbol has already been taken.
-            	    if ( ((LA5_0 >= FUNCTION && LA5_0 <= NATURE) || LA5_0 == SELECT || (LA5_0 >= WAIT && LA5_0 <= ROL)) )
+            	    if ( ((LA5_0 >= '0' && LA5_0 <= '9') || LA5_0 == '_' || (LA5_0 >= 'a' && LA5_0 <= 'f')) )
             	    {
             	        alt5 = 1;
             	    }
@@ -128,7 +128,7 @@ public partial class vamsCSharp3Lexer : Lexer {
             			case 1 :
             			    // Manual/VamsVhdlLexer.g:
             			    {
-            			    	if ( (input.LA(1) >= FUNCTION && input.LA(1) <= NATURE) || input.LA(1) == SELECT || (input.LA(1) >= WAIT && input.LA(1) <= ROL) ) 
+            			    	if ( (input.LA(1) >= '0' && input.LA(1) <= '9') || input.LA(1) == '_' || (input.LA(1) >= 'a' && input.LA(1) <= 'f') ) 
             			    	{
             			    	    input.Consume();
             			    	    failed = false;
@@ -165,35 +165,35 @@ public partial class vamsCSharp3Lexer : Lexer {
     // $ANTLR end "BASED_INTEGER"
 
     // $ANTLR start "CHARACTER_LITERAL"
-    // Manual/VamsVhdlLexer.g:1853:1: CHARACTER_LITERAL : TRANSPORT ( options {greedy=false; } : . )* TRANSPORT ;
+    // Manual/VamsVhdlLexer.g:1853:1: CHARACTER_LITERAL : '\'' ( options {greedy=false; } : . )* '\'' ;
     public void mCHARACTER_LITERAL() 
     {
-    	// A character literal is TRANSPORT, any run of symbols, then TRANSPORT. The loop is
-    	// non-greedy: it stops at the first TRANSPORT, so the literal never spans a second closing
+    	// A character literal is a quote, any run of symbols, then a quote. The loop is
+    	// non-greedy: it stops at the first quote, so the literal never spans a second closing
     	// delimiter.
     	try 
     	{
             int _type = CHARACTER_LITERAL;
-            // Manual/VamsVhdlLexer.g:1854:5: ( TRANSPORT ( options {greedy=false; } : . )* TRANSPORT )
-            // Manual/VamsVhdlLexer.g:1855:5: TRANSPORT ( options {greedy=false; } : . )* TRANSPORT
+            // Manual/VamsVhdlLexer.g:1854:5: ( '\'' ( options {greedy=false; } : . )* '\'' )
+            // Manual/VamsVhdlLexer.g:1855:5: '\'' ( options {greedy=false; } : . )* '\''
             {
-            	Match(TRANSPORT); if (failed) return ;
+            	Match('\''); if (failed) return ;
             	// Manual/VamsVhdlLexer.g:1855:14: ( options {greedy=false; } : . )*
             	do 
             	{
             	    int alt6 = 2;
             	    int LA6_0 = input.LA(1);
             	    
-            	    // TRANSPORT is checked first so that it closes the literal and is never
+            	    // The quote is checked first so that it closes the literal and is never
             	    // swallowed as an ordinary symbol.
-            	    if ( (LA6_0 == TRANSPORT) )
+            	    if ( (LA6_0 == '\'') )
             	    {
             	        alt6 = 2;
             	    }
-            	    else if ( ((LA6_0 >= 0 && LA6_0 <= CONSTANT) || (LA6_0 >= REJECT && LA6_0 <= 65534)) )
+            	    else if ( ((LA6_0 >= '\u0000' && LA6_0 <= '&') || (LA6_0 >= '(' && LA6_0 <= '\uFFFE')) )
             	    {
-            	        // Any code from 0 to CONSTANT or from REJECT to 65534 is taken as content.
-            	        // A code outside both ranges that is not TRANSPORT also ends the loop, and
+            	        // Any code from '\u0000' to '&' or from '(' to '\uFFFE' is taken as content.
+            	        // A code outside both ranges that is not a quote also ends the loop, and
             	        // the closing Match below then reports it.
             	        alt6 = 1;
             	    }
@@ -210,7 +210,7 @@ public partial class vamsCSharp3Lexer : Lexer {
             			    break;
             
             			default:
-            			    // The loop can end with no content at all, so two TRANSPORT symbols in
+            			    // The loop can end with no content at all, so two quotes in
             			    // a row form a valid, empty literal.
             			    goto loop6;
             	    }
@@ -219,9 +219,9 @@ public partial class vamsCSharp3Lexer : Lexer {
             	loop6:
             		;	// Stops C# compiler whinging that label 'loop6' has no statements
             
-            	// If input runs out before a closing TRANSPORT, the loop stops and this Match
+            	// If input runs out before a closing quote, the loop stops and this Match
             	// fails, setting failed under backtracking or throwing otherwise.
-            	Match(TRANSPORT); if (failed) return ;
+            	Match('\''); if (failed) return ;
             	
             	            // The token type is set only after both delimiters have matched; any
             	            // early return leaves type unchanged.
@@ -238,35 +238,35 @@ public partial class vamsCSharp3Lexer : Lexer {
     // $ANTLR end "CHARACTER_LITERAL"
 
     // $ANTLR start "BASED_LITERAL"
-    // Manual/VamsVhdlLexer.g:1860:1: BASED_LITERAL : UNTIL EXTENDED_DIGIT ( ENTITY EXTENDED_DIGIT )? UNTIL ( EXPONENT )? ;
+    // Manual/VamsVhdlLexer.g:1860:1: BASED_LITERAL : '#' EXTENDED_DIGIT ( '.' EXTENDED_DIGIT )? '#' ( EXPONENT )? ;
     public void mBASED_LITERAL() 
     {
-    	// A based literal is UNTIL, a digit, an optional ENTITY plus another digit, a closing
-    	// UNTIL, and then an optional exponent.
+    	// A based literal is '#', a digit, an optional '.' plus another digit, a closing
+    	// '#', and then an optional exponent.
     	try 
     	{
             int _type = BASED_LITERAL;
-            // Manual/VamsVhdlLexer.g:1861:7: ( UNTIL EXTENDED_DIGIT ( ENTITY EXTENDED_DIGIT )? UNTIL ( EXPONENT )? )
-            // Manual/VamsVhdlLexer.g:1862:7: UNTIL EXTENDED_DIGIT ( ENTITY EXTENDED_DIGIT )? UNTIL ( EXPONENT )?
+            // Manual/VamsVhdlLexer.g:1861:7: ( '#' EXTENDED_DIGIT ( '.' EXTENDED_DIGIT )? '#' ( EXPONENT )? )
+            // Manual/VamsVhdlLexer.g:1862:7: '#' EXTENDED_DIGIT ( '.' EXTENDED_DIGIT )? '#' ( EXPONENT )?
             {
-            	Match(UNTIL); if (failed) return ;
+            	Match('#'); if (failed) return ;
             	mEXTENDED_DIGIT(); if (failed) return ;
-            	// Manual/VamsVhdlLexer.g:1862:28: ( ENTITY EXTENDED_DIGIT )?
+            	// Manual/VamsVhdlLexer.g:1862:28: ( '.' EXTENDED_DIGIT )?
             	int alt7 = 2;
             	int LA7_0 = input.LA(1);
             	
-            	// A single ENTITY in the lookahead commits to the optional part, so ENTITY must
+            	// A single '.' in the lookahead commits to the optional part, so '.' must
             	// then be followed by an extended digit or the literal fails.
-            	if ( (LA7_0 == ENTITY) )
+            	if ( (LA7_0 == '.') )
             	{
             	    alt7 = 1;
             	}
             	switch (alt7) 
             	{
             	    case 1 :
-            	        // Manual/VamsVhdlLexer.g:1862:29: ENTITY EXTENDED_DIGIT
+            	        // Manual/VamsVhdlLexer.g:1862:29: '.' EXTENDED_DIGIT
             	        {
-            	        	Match(ENTITY); if (failed) return ;
+            	        	Match('.'); if (failed) return ;
             	        	mEXTENDED_DIGIT(); if (failed) return ;
             	        
             	        }
@@ -274,16 +274,16 @@ public partial class vamsCSharp3Lexer : Lexer {
             	
             	}
             	
-            	// The closing UNTIL is required; without it the literal fails even when digits
+            	// The closing '#' is required; without it the literal fails even when digits
             	// matched.
-            	Match(UNTIL); if (failed) return ;
+            	Match('#'); if (failed) return ;
             	// Manual/VamsVhdlLexer.g:1862:55: ( EXPONENT )?
             	int alt8 = 2;
             	int LA8_0 = input.LA(1);
             	
-            	// The exponent is attempted only when SRA comes next, which is also the first
+            	// The exponent is attempted only when 'e' comes next, which is also the first
             	// symbol mEXPONENT requires.
-            	if ( (LA8_0 == SRA) )
+            	if ( (LA8_0 == 'e') )
             	{
             	    alt8 = 1;
             	}
@@ -315,8 +315,8 @@ public partial class vamsCSharp3Lexer : Lexer {
     // Manual/VamsVhdlLexer.g:1867:1: fragment EXTENDED_DIGIT : ( INTEGER | LETTER );
     public void mEXTENDED_DIGIT() 
     {
-    	// One symbol of lookahead picks the alternative: the FUNCTION through NATURE range goes to
-    	// INTEGER, and the IF through BODY and WAIT through T_port_clause ranges go to LETTER. The
+    	// One symbol of lookahead picks the alternative: the '0' through '9' range goes to
+    	// INTEGER, and the 'A' through 'Z' and 'a' through 'z' ranges go to LETTER. The
     	// ranges must stay disjoint, or the first test takes priority.
     	try 
     	{
@@ -326,11 +326,11 @@ public partial class vamsCSharp3Lexer : Lexer {
             int alt9 = 2;
             int LA9_0 = input.LA(1);
             
-            if ( ((LA9_0 >= FUNCTION && LA9_0 <= NATURE)) )
+            if ( ((LA9_0 >= '0' && LA9_0 <= '9')) )
             {
                 alt9 = 1;
             }
-            else if ( ((LA9_0 >= IF && LA9_0 <= BODY) || (LA9_0 >= WAIT && LA9_0 <= T_port_clause)) )
+            else if ( ((LA9_0 >= 'A' && LA9_0 <= 'Z') || (LA9_0 >= 'a' && LA9_0 <= 'z')) )
             {
                 alt9 = 2;
             }
@@ -374,17 +374,17 @@ public partial class vamsCSharp3Lexer : Lexer {
     // $ANTLR end "EXTENDED_DIGIT"
 
     // $ANTLR start "LETTER"
-    // Manual/VamsVhdlLexer.g:1872:1: fragment LETTER : ( IF | CASE | GENERATE | GENERIC | PORT | BODY | LETTER ) ;
+    // Manual/VamsVhdlLexer.g:1872:1: fragment LETTER : ( 'A'..'Z' | 'a'..'z' ) ;
     public void mLETTER() 
     {
     	// The accepted set matches the LETTER alternative's range test in mEXTENDED_DIGIT, so a
     	// symbol that selects LETTER there is always consumed here.
     	try 
     	{
-            // Manual/VamsVhdlLexer.g:1884:6: ( ( IF | CASE | GENERATE | GENERIC | PORT | BODY | LETTER ) )
-            // Manual/VamsVhdlLexer.g:1884:12: ( IF | CASE | GENERATE | GENERIC | PORT | BODY | LETTER )
+            // Manual/VamsVhdlLexer.g:1884:6: ( ( 'A'..'Z' | 'a'..'z' ) )
+            // Manual/VamsVhdlLexer.g:1884:12: ( 'A'..'Z' | 'a'..'z' )
             {
-            	if ( (input.LA(1) >= IF && input.LA(1) <= BODY) || (input.LA(1) >= WAIT && input.LA(1) <= T_port_clause) ) 
+            	if ( (input.LA(1) >= 'A' && input.LA(1) <= 'Z') || (input.LA(1) >= 'a' && input.LA(1) <= 'z') ) 
             	{
             	    input.Consume();
             	    failed = false;
@@ -1494,13 +1494,13 @@ public partial class vamsCSharp3Lexer : Lexer {
 
     /// <summary>
     /// This fragment is what the predicate tries to match: one symbol from the listed set followed
-    /// by TRANSPORT. It consumes input, so it is only run through synpred1, which rewinds
+    /// by a quote. It consumes input, so it is only run through synpred1, which rewinds
     /// afterwards.
     /// </summary>
     public void synpred1_fragment() {
-        // Manual/VamsVhdlLexer.g:1841:37: ( CASE | GENERATE | T_port_clause | T_interface_declaration | PORT | T_terms | GENERIC )
+        // Manual/VamsVhdlLexer.g:1841:37: ( ' '..'@' | '['..'~' )
         
-        if ( (input.LA(1) >= CASE && input.LA(1) <= GENERATE) || (input.LA(1) >= PORT && input.LA(1) <= T_interface_declaration) ) 
+        if ( (input.LA(1) >= ' ' && input.LA(1) <= '@') || (input.LA(1) >= '[' && input.LA(1) <= '~') ) 
         {
             input.Consume();
             failed = false;
@@ -1512,9 +1512,9 @@ public partial class vamsCSharp3Lexer : Lexer {
             Recover(mse);
             throw mse;
         }
-        // The probe succeeds only when TRANSPORT follows the set symbol directly; any other symbol
+        // The probe succeeds only when a quote follows the set symbol directly; any other symbol
         // makes Match set failed while backtracking.
-        Match(TRANSPORT); if (failed) return ;
+        Match('\''); if (failed) return ;
     }
     // $ANTLR end synpred1_fragment
 
