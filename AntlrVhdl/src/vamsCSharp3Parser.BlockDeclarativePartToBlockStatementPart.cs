@@ -425,7 +425,7 @@ public partial class vamsCSharp3Parser : Parser
                 // predicate can try something else. Only a real parse raises NoViableAltException.
                 if ( backtracking > 0 ) {failed = true; return retval;}
             	NoViableAltException nvae_d1055s0 =
-            	    new NoViableAltException("617:1: block_specification : ( ( identifier )=> identifier ( LPAREN index_specification RPAREN )? -> ^( T_block_specification identifier ( index_specification )? ) | name -> ^( T_block_specification name ) );", CONFIGURATION, 0, input);
+            	    new NoViableAltException("617:1: block_specification : ( ( identifier )=> identifier ( LPAREN index_specification RPAREN )? -> ^( T_block_specification identifier ( index_specification )? ) | name -> ^( T_block_specification name ) );", 37, 0, input);
 
             	throw nvae_d1055s0;
             }

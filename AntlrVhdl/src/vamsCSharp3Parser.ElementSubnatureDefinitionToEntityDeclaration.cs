@@ -230,7 +230,7 @@ public partial class vamsCSharp3Parser : Parser
             			    // recovers.
             			    if ( backtracking > 0 ) {failed = true; return retval;}
             			    NoViableAltException nvae_d164s0 =
-            			        new NoViableAltException("851:1: entity_aspect : ( ENTITY entityname ( LPAREN entityname RPAREN )? -> ^( T_entity_aspect ENTITY entityname ( entityname )? ) | CONFIGURATION name -> ^( T_entity_aspect CONFIGURATION name ) | OPEN -> ^( T_entity_aspect OPEN ) );", WITH, 0, input);
+            			        new NoViableAltException("851:1: entity_aspect : ( ENTITY entityname ( LPAREN entityname RPAREN )? -> ^( T_entity_aspect ENTITY entityname ( entityname )? ) | CONFIGURATION name -> ^( T_entity_aspect CONFIGURATION name ) | OPEN -> ^( T_entity_aspect OPEN ) );", 94, 0, input);
 
             			    throw nvae_d164s0;
             	}

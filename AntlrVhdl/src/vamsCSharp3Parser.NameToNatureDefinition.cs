@@ -212,7 +212,7 @@ public vamsCSharp3Parser.helpname_return helpname() {
             // parse, where the catch below reports it and resynchronises.
             if (backtracking > 0) {failed = true; return retval;}
             NoViableAltException nvae_d195s0 =
-                new NoViableAltException("1281:5: ( identifier | STRING_LITERAL )", T_conditional_signal_assignment, 0, input);
+                new NoViableAltException("1281:5: ( identifier | STRING_LITERAL )", 166, 0, input);
 
             throw nvae_d195s0;
         }
@@ -341,7 +341,7 @@ public vamsCSharp3Parser.helpname_return helpname() {
         	                // rather than raising an error.
         	                if (backtracking > 0) {failed = true; return retval;}
         	                NoViableAltException nvae_d203s2 =
-        	                    new NoViableAltException("1283:7: ( DOT suffix | APOSTROPHE aggregate | ( signature )? APOSTROPHE attribute_designator | ( LPAREN expression ( COMMA expression )* RPAREN )=> LPAREN expression ( COMMA expression )* RPAREN | ( LPAREN actual_parameter_part RPAREN )=> LPAREN actual_parameter_part RPAREN | LPAREN discrete_range ( COMMA discrete_range )* RPAREN )", T_access_type_definition, 2, input);
+        	                    new NoViableAltException("1283:7: ( DOT suffix | APOSTROPHE aggregate | ( signature )? APOSTROPHE attribute_designator | ( LPAREN expression ( COMMA expression )* RPAREN )=> LPAREN expression ( COMMA expression )* RPAREN | ( LPAREN actual_parameter_part RPAREN )=> LPAREN actual_parameter_part RPAREN | LPAREN discrete_range ( COMMA discrete_range )* RPAREN )", 170, 2, input);
 
         	                throw nvae_d203s2;
         	            }
@@ -386,7 +386,7 @@ public vamsCSharp3Parser.helpname_return helpname() {
         	            // predicate and the inner switch disagreeing.
         	            if (backtracking > 0) {failed = true; return retval;}
         	            NoViableAltException nvae_d203s0 =
-        	                new NoViableAltException("1283:7: ( DOT suffix | APOSTROPHE aggregate | ( signature )? APOSTROPHE attribute_designator | ( LPAREN expression ( COMMA expression )* RPAREN )=> LPAREN expression ( COMMA expression )* RPAREN | ( LPAREN actual_parameter_part RPAREN )=> LPAREN actual_parameter_part RPAREN | LPAREN discrete_range ( COMMA discrete_range )* RPAREN )", T_access_type_definition, 0, input);
+        	                new NoViableAltException("1283:7: ( DOT suffix | APOSTROPHE aggregate | ( signature )? APOSTROPHE attribute_designator | ( LPAREN expression ( COMMA expression )* RPAREN )=> LPAREN expression ( COMMA expression )* RPAREN | ( LPAREN actual_parameter_part RPAREN )=> LPAREN actual_parameter_part RPAREN | LPAREN discrete_range ( COMMA discrete_range )* RPAREN )", 170, 0, input);
 
         	            throw nvae_d203s0;
         	        }
@@ -930,7 +930,7 @@ public vamsCSharp3Parser.nature_definition_return nature_definition() {
             // failed flag is set.
             if (backtracking > 0) {failed = true; return retval;}
             NoViableAltException nvae_d206s0 =
-                new NoViableAltException("1305:1: nature_definition : ( scalar_nature_definition -> ^( T_nature_definition scalar_nature_definition ) | composite_nature_definition -> ^( T_nature_definition composite_nature_definition ) );", T_actual_parameter_part, 0, input);
+                new NoViableAltException("1305:1: nature_definition : ( scalar_nature_definition -> ^( T_nature_definition scalar_nature_definition ) | composite_nature_definition -> ^( T_nature_definition composite_nature_definition ) );", 173, 0, input);
 
             throw nvae_d206s0;
         }

@@ -84,7 +84,7 @@ public partial class vamsCSharp3Parser : Parser {
             	    // and the input position is left for the caller to rewind.
             	    if ( backtracking > 0 ) {failed = true; return retval;}
             	    NoViableAltException nvae_d102s0 =
-            	        new NoViableAltException("1619:1: shift_operator : ( SLL -> ^( T_operator SLL ) | SRL -> ^( T_operator SRL ) | SLA -> ^( T_operator SLA ) | SRA -> ^( T_operator SRA ) | ROL -> ^( T_operator ROL ) | ROR -> ^( T_operator ROR ) );", T_entity_statement, 0, input);
+            	        new NoViableAltException("1619:1: shift_operator : ( SLL -> ^( T_operator SLL ) | SRL -> ^( T_operator SRL ) | SLA -> ^( T_operator SLA ) | SRA -> ^( T_operator SRA ) | ROL -> ^( T_operator ROL ) | ROR -> ^( T_operator ROR ) );", 233, 0, input);
 
             	    throw nvae_d102s0;
             }

@@ -193,7 +193,7 @@ public vamsCSharp3Parser.subprogram_specification_return subprogram_specificatio
       }
       // The message embeds the grammar rule text for both alternatives, so it must be kept in step
       // with the branches below if the rule changes.
-      NoViableAltException nvae = new NoViableAltException("1767:1: subprogram_specification : ( PROCEDURE designator ( LPAREN formal_parameter_list RPAREN )? -> ^( T_subprogram_specification PROCEDURE designator ( formal_parameter_list )? ) | ( PURE | IMPURE )? FUNCTION designator ( LPAREN formal_parameter_list RPAREN )? RETURN name -> ^( T_subprogram_specification FUNCTION designator ( formal_parameter_list )? name ) );", T_nature_definition, 0, (IIntStream) this.input);
+      NoViableAltException nvae = new NoViableAltException("1767:1: subprogram_specification : ( PROCEDURE designator ( LPAREN formal_parameter_list RPAREN )? -> ^( T_subprogram_specification PROCEDURE designator ( formal_parameter_list )? ) | ( PURE | IMPURE )? FUNCTION designator ( LPAREN formal_parameter_list RPAREN )? RETURN name -> ^( T_subprogram_specification FUNCTION designator ( formal_parameter_list )? name ) );", 265, 0, (IIntStream) this.input);
       throw nvae;
     }
     switch (alt241)

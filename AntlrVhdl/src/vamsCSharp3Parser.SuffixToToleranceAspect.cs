@@ -69,7 +69,7 @@ public partial class vamsCSharp3Parser : Parser {
                             // reads that flag to reject this path without reporting an error.
                             if ( backtracking > 0 ) {failed = true; return false_quit;}
                             NoViableAltException nvae_d397s0 =
-                                new NoViableAltException("1788:1: suffix : ( identifier | CHARACTER_LITERAL | STRING_LITERAL | ALL );", T_opts, 0, input);
+                                new NoViableAltException("1788:1: suffix : ( identifier | CHARACTER_LITERAL | STRING_LITERAL | ALL );", 270, 0, input);
         
                             // Outside backtracking the exception reaches the catch below. There it
                             // is reported and the input is resynchronised, so the caller still
@@ -212,7 +212,7 @@ public partial class vamsCSharp3Parser : Parser {
                             // real parse throws for the catch to report and recover.
                             if ( backtracking > 0 ) {failed = true; return false_quit;}
                             NoViableAltException nvae_d398s0 =
-                                new NoViableAltException("1795:1: target : ( name -> ^( T_target name ) | aggregate -> ^( T_target aggregate ) );", T_package_body, 0, input);
+                                new NoViableAltException("1795:1: target : ( name -> ^( T_target name ) | aggregate -> ^( T_target aggregate ) );", 271, 0, input);
         
                             throw nvae_d398s0;
                         }
