@@ -528,7 +528,7 @@ public partial class vamsCSharp3Parser : Parser
                     // constant (208), not the number of this decision, so error messages built
                     // from it report that value.
                     NoViableAltException nvae =
-                        new NoViableAltException("", T_conditional_waveforms_bi, 0, input);
+                        new NoViableAltException("", 208, 0, input);
                     throw nvae;
                 }
 

@@ -38,7 +38,7 @@ public partial class vamsCSharp3Parser : Parser {
                    	// Order matters: the predicate is tried first, and the unconditional branch
                    	// below only wins when it fails, so swapping them would hide the predicated
                    	// alternative entirely.
-                   	if ( (synpred294_vamsCSharp3()) ) { s = NULLTOK; }
+                   	if ( (synpred294_vamsCSharp3()) ) { s = 75; }
 
                    	else if ( (true) ) { s = 3; }
                    	 
@@ -57,7 +57,7 @@ public partial class vamsCSharp3Parser : Parser {
                    	int index171_20 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred294_vamsCSharp3()) ) { s = NULLTOK; }
+                   	if ( (synpred294_vamsCSharp3()) ) { s = 75; }
 
                    	else if ( (true) ) { s = 3; }
                    	 
@@ -72,7 +72,7 @@ public partial class vamsCSharp3Parser : Parser {
                    	int index171_34 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred294_vamsCSharp3()) ) { s = NULLTOK; }
+                   	if ( (synpred294_vamsCSharp3()) ) { s = 75; }
 
                    	else if ( (true) ) { s = 3; }
                    	 

@@ -90,16 +90,16 @@ public partial class vamsCSharp3Parser : Parser
                    	// token constant, so QUANTITY here means state 29 and REPORT means state 20,
                    	// not those tokens. A SEMI picks its branch at once without a predicate; every
                    	// other token also needs synpred474 to succeed.
-                   	if ( (LA256_19 == SEMI) ) { s = QUANTITY; }
-                   	else if ( (LA256_19 == DOUBLESTAR) && (synpred474_vamsCSharp3()) ) { s = REPORT; }
-                   	else if ( (LA256_19 == MUL) && (synpred474_vamsCSharp3()) ) { s = SEVERITY; }
-                   	else if ( (LA256_19 == DIV) && (synpred474_vamsCSharp3()) ) { s = ATTRIBUTE; }
-                   	else if ( (LA256_19 == MOD) && (synpred474_vamsCSharp3()) ) { s = RANGETOK; }
-                   	else if ( (LA256_19 == REM) && (synpred474_vamsCSharp3()) ) { s = USE; }
-                   	else if ( (LA256_19 == PLUS) && (synpred474_vamsCSharp3()) ) { s = FOR; }
-                   	else if ( (LA256_19 == MINUS) && (synpred474_vamsCSharp3()) ) { s = SHARED; }
-                   	else if ( (LA256_19 == AMPERSAND) && (synpred474_vamsCSharp3()) ) { s = VARIABLE; }
-                   	else if ( (LA256_19 == ASSIGN) && (synpred474_vamsCSharp3()) ) { s = GROUP; }
+                   	if ( (LA256_19 == SEMI) ) { s = 29; }
+                   	else if ( (LA256_19 == DOUBLESTAR) && (synpred474_vamsCSharp3()) ) { s = 20; }
+                   	else if ( (LA256_19 == MUL) && (synpred474_vamsCSharp3()) ) { s = 21; }
+                   	else if ( (LA256_19 == DIV) && (synpred474_vamsCSharp3()) ) { s = 22; }
+                   	else if ( (LA256_19 == MOD) && (synpred474_vamsCSharp3()) ) { s = 23; }
+                   	else if ( (LA256_19 == REM) && (synpred474_vamsCSharp3()) ) { s = 24; }
+                   	else if ( (LA256_19 == PLUS) && (synpred474_vamsCSharp3()) ) { s = 25; }
+                   	else if ( (LA256_19 == MINUS) && (synpred474_vamsCSharp3()) ) { s = 26; }
+                   	else if ( (LA256_19 == AMPERSAND) && (synpred474_vamsCSharp3()) ) { s = 27; }
+                   	else if ( (LA256_19 == ASSIGN) && (synpred474_vamsCSharp3()) ) { s = 28; }
                    	
                    	 
                    	// Seek is needed because each synpred call consumes tokens while it tries its
@@ -121,18 +121,18 @@ public partial class vamsCSharp3Parser : Parser
                    	// own synpred.
                    	if ( (LA256_7 == NULLTOK) ) { s = 5; }
                    	else if ( ((LA256_7 >= PLUS && LA256_7 <= MINUS)) && (synpred474_vamsCSharp3()) ) { s = 2; }
-                   	else if ( ((LA256_7 >= BASIC_IDENTIFIER && LA256_7 <= EXTENDED_IDENTIFIER)) && (synpred474_vamsCSharp3()) ) { s = BREAK; }
+                   	else if ( ((LA256_7 >= BASIC_IDENTIFIER && LA256_7 <= EXTENDED_IDENTIFIER)) && (synpred474_vamsCSharp3()) ) { s = 30; }
                    	else if ( (LA256_7 == STRING_LITERAL) && (synpred474_vamsCSharp3()) ) { s = 3; }
                    	else if ( (LA256_7 == LPAREN) && (synpred474_vamsCSharp3()) ) { s = 4; }
                    	else if ( (LA256_7 == BIT_STRING_LITERAL) && (synpred474_vamsCSharp3()) ) { s = 6; }
                    	else if ( (LA256_7 == CHARACTER_LITERAL) && (synpred474_vamsCSharp3()) ) { s = 7; }
                    	else if ( ((LA256_7 >= DECIMAL_LITERAL && LA256_7 <= BASED_LITERAL)) && (synpred474_vamsCSharp3()) ) { s = 8; }
                    	else if ( (LA256_7 == NEW) && (synpred474_vamsCSharp3()) ) { s = 9; }
-                   	else if ( (LA256_7 == ABS) && (synpred474_vamsCSharp3()) ) { s = RETURN; }
-                   	else if ( (LA256_7 == NOT) && (synpred474_vamsCSharp3()) ) { s = NEW; }
-                   	else if ( (LA256_7 == CASE) && (synpred478_vamsCSharp3()) ) { s = BEGIN; }
-                   	else if ( (LA256_7 == PROCEDURAL) && (synpred481_vamsCSharp3()) ) { s = END; }
-                   	else if ( (LA256_7 == IF) && (synpred476_vamsCSharp3()) ) { s = OF; }
+                   	else if ( (LA256_7 == ABS) && (synpred474_vamsCSharp3()) ) { s = 10; }
+                   	else if ( (LA256_7 == NOT) && (synpred474_vamsCSharp3()) ) { s = 11; }
+                   	else if ( (LA256_7 == CASE) && (synpred478_vamsCSharp3()) ) { s = 13; }
+                   	else if ( (LA256_7 == PROCEDURAL) && (synpred481_vamsCSharp3()) ) { s = 14; }
+                   	else if ( (LA256_7 == IF) && (synpred476_vamsCSharp3()) ) { s = 12; }
                    	
                    	 
                    	input.Seek(index256_7);
@@ -155,11 +155,11 @@ public partial class vamsCSharp3Parser : Parser
                    	else if ( (LA256_1 == CHARACTER_LITERAL) && (synpred474_vamsCSharp3()) ) { s = 7; }
                    	else if ( ((LA256_1 >= DECIMAL_LITERAL && LA256_1 <= BASED_LITERAL)) && (synpred474_vamsCSharp3()) ) { s = 8; }
                    	else if ( (LA256_1 == NEW) && (synpred474_vamsCSharp3()) ) { s = 9; }
-                   	else if ( (LA256_1 == ABS) && (synpred474_vamsCSharp3()) ) { s = RETURN; }
-                   	else if ( (LA256_1 == NOT) && (synpred474_vamsCSharp3()) ) { s = NEW; }
-                   	else if ( (LA256_1 == IF) && (synpred476_vamsCSharp3()) ) { s = OF; }
-                   	else if ( (LA256_1 == CASE) && (synpred478_vamsCSharp3()) ) { s = BEGIN; }
-                   	else if ( (LA256_1 == PROCEDURAL) && (synpred481_vamsCSharp3()) ) { s = END; }
+                   	else if ( (LA256_1 == ABS) && (synpred474_vamsCSharp3()) ) { s = 10; }
+                   	else if ( (LA256_1 == NOT) && (synpred474_vamsCSharp3()) ) { s = 11; }
+                   	else if ( (LA256_1 == IF) && (synpred476_vamsCSharp3()) ) { s = 12; }
+                   	else if ( (LA256_1 == CASE) && (synpred478_vamsCSharp3()) ) { s = 13; }
+                   	else if ( (LA256_1 == PROCEDURAL) && (synpred481_vamsCSharp3()) ) { s = 14; }
                    	
                    	 
                    	input.Seek(index256_1);
@@ -171,20 +171,20 @@ public partial class vamsCSharp3Parser : Parser
                    	int index256_3 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (LA256_3 == COLON) ) { s = BLOCK; }
-                   	else if ( (LA256_3 == DOT) && (synpred474_vamsCSharp3()) ) { s = POSTPONED; }
-                   	else if ( (LA256_3 == APOSTROPHE) && (synpred474_vamsCSharp3()) ) { s = PROCESS; }
-                   	else if ( (LA256_3 == LBRACKET) && (synpred474_vamsCSharp3()) ) { s = ASSERT; }
-                   	else if ( (LA256_3 == LPAREN) && (synpred474_vamsCSharp3()) ) { s = ARRAY; }
-                   	else if ( (LA256_3 == DOUBLESTAR) && (synpred474_vamsCSharp3()) ) { s = REPORT; }
-                   	else if ( (LA256_3 == MUL) && (synpred474_vamsCSharp3()) ) { s = SEVERITY; }
-                   	else if ( (LA256_3 == DIV) && (synpred474_vamsCSharp3()) ) { s = ATTRIBUTE; }
-                   	else if ( (LA256_3 == MOD) && (synpred474_vamsCSharp3()) ) { s = RANGETOK; }
-                   	else if ( (LA256_3 == REM) && (synpred474_vamsCSharp3()) ) { s = USE; }
-                   	else if ( (LA256_3 == PLUS) && (synpred474_vamsCSharp3()) ) { s = FOR; }
-                   	else if ( (LA256_3 == MINUS) && (synpred474_vamsCSharp3()) ) { s = SHARED; }
-                   	else if ( (LA256_3 == AMPERSAND) && (synpred474_vamsCSharp3()) ) { s = VARIABLE; }
-                   	else if ( (LA256_3 == ASSIGN) && (synpred474_vamsCSharp3()) ) { s = GROUP; }
+                   	if ( (LA256_3 == COLON) ) { s = 15; }
+                   	else if ( (LA256_3 == DOT) && (synpred474_vamsCSharp3()) ) { s = 16; }
+                   	else if ( (LA256_3 == APOSTROPHE) && (synpred474_vamsCSharp3()) ) { s = 17; }
+                   	else if ( (LA256_3 == LBRACKET) && (synpred474_vamsCSharp3()) ) { s = 18; }
+                   	else if ( (LA256_3 == LPAREN) && (synpred474_vamsCSharp3()) ) { s = 19; }
+                   	else if ( (LA256_3 == DOUBLESTAR) && (synpred474_vamsCSharp3()) ) { s = 20; }
+                   	else if ( (LA256_3 == MUL) && (synpred474_vamsCSharp3()) ) { s = 21; }
+                   	else if ( (LA256_3 == DIV) && (synpred474_vamsCSharp3()) ) { s = 22; }
+                   	else if ( (LA256_3 == MOD) && (synpred474_vamsCSharp3()) ) { s = 23; }
+                   	else if ( (LA256_3 == REM) && (synpred474_vamsCSharp3()) ) { s = 24; }
+                   	else if ( (LA256_3 == PLUS) && (synpred474_vamsCSharp3()) ) { s = 25; }
+                   	else if ( (LA256_3 == MINUS) && (synpred474_vamsCSharp3()) ) { s = 26; }
+                   	else if ( (LA256_3 == AMPERSAND) && (synpred474_vamsCSharp3()) ) { s = 27; }
+                   	else if ( (LA256_3 == ASSIGN) && (synpred474_vamsCSharp3()) ) { s = 28; }
                    	
                    	 
                    	input.Seek(index256_3);
@@ -221,8 +221,8 @@ public partial class vamsCSharp3Parser : Parser
                    	s = -1;
                    	// synpred489 is tried before synpred490, so when both would match, the first
                    	// one decides.
-                   	if ( (synpred489_vamsCSharp3()) ) { s = BLOCK; }
-                   	else if ( (synpred490_vamsCSharp3()) ) { s = POSTPONED; }
+                   	if ( (synpred489_vamsCSharp3()) ) { s = 15; }
+                   	else if ( (synpred490_vamsCSharp3()) ) { s = 16; }
                    	
                    	 
                    	input.Seek(index263_1);
@@ -234,8 +234,8 @@ public partial class vamsCSharp3Parser : Parser
                    	int index263_2 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred489_vamsCSharp3()) ) { s = BLOCK; }
-                   	else if ( (synpred490_vamsCSharp3()) ) { s = POSTPONED; }
+                   	if ( (synpred489_vamsCSharp3()) ) { s = 15; }
+                   	else if ( (synpred490_vamsCSharp3()) ) { s = 16; }
                    	
                    	 
                    	input.Seek(index263_2);
@@ -247,8 +247,8 @@ public partial class vamsCSharp3Parser : Parser
                    	int index263_3 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred489_vamsCSharp3()) ) { s = BLOCK; }
-                   	else if ( (synpred490_vamsCSharp3()) ) { s = POSTPONED; }
+                   	if ( (synpred489_vamsCSharp3()) ) { s = 15; }
+                   	else if ( (synpred490_vamsCSharp3()) ) { s = 16; }
                    	
                    	 
                    	input.Seek(index263_3);
@@ -260,8 +260,8 @@ public partial class vamsCSharp3Parser : Parser
                    	int index263_4 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred489_vamsCSharp3()) ) { s = BLOCK; }
-                   	else if ( (synpred490_vamsCSharp3()) ) { s = POSTPONED; }
+                   	if ( (synpred489_vamsCSharp3()) ) { s = 15; }
+                   	else if ( (synpred490_vamsCSharp3()) ) { s = 16; }
                    	
                    	 
                    	input.Seek(index263_4);
@@ -275,8 +275,8 @@ public partial class vamsCSharp3Parser : Parser
                    	s = -1;
                    	// In this state the alternatives are tried through synpred497 and then
                    	// synpred498. If neither succeeds, the decision fails.
-                   	if ( (synpred497_vamsCSharp3()) ) { s = PROCESS; }
-                   	else if ( (synpred498_vamsCSharp3()) ) { s = ASSERT; }
+                   	if ( (synpred497_vamsCSharp3()) ) { s = 17; }
+                   	else if ( (synpred498_vamsCSharp3()) ) { s = 18; }
                    	
                    	 
                    	input.Seek(index263_5);
@@ -290,8 +290,8 @@ public partial class vamsCSharp3Parser : Parser
                    	s = -1;
                    	// Only ARRAY needs a predicate. Otherwise the condition true always selects
                    	// REPORT, so this state can never reach the error path.
-                   	if ( (synpred500_vamsCSharp3()) ) { s = ARRAY; }
-                   	else if ( (true) ) { s = REPORT; }
+                   	if ( (synpred500_vamsCSharp3()) ) { s = 19; }
+                   	else if ( (true) ) { s = 20; }
                    	
                    	 
                    	input.Seek(index263_15);

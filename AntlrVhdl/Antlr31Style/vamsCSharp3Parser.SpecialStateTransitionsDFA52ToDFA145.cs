@@ -42,11 +42,11 @@ public partial class vamsCSharp3Parser : Parser
                    	// Predicates are tried in order, and the first that matches decides the state.
                    	// Reordering these branches changes which alternative wins when more than one
                    	// trial parse would succeed.
-                   	if ( (synpred98_vamsCSharp3()) ) { s = BEGIN; }
+                   	if ( (synpred98_vamsCSharp3()) ) { s = 13; }
 
-                   	else if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	else if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	// The predicates consume tokens while they try their rules. Seeking back to
@@ -65,9 +65,9 @@ public partial class vamsCSharp3Parser : Parser
                    	s = -1;
                    	// Unlike case 0, this state tries only the second and third predicates; the
                    	// first alternative is no longer reachable from here.
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_2);
@@ -79,9 +79,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_3 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_3);
@@ -93,9 +93,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_4 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_4);
@@ -107,9 +107,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_5 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_5);
@@ -121,9 +121,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_6 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_6);
@@ -135,9 +135,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_7 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_7);
@@ -149,9 +149,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_8 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_8);
@@ -163,9 +163,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_9 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_9);
@@ -177,9 +177,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_10 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_10);
@@ -191,9 +191,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index52_11 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred99_vamsCSharp3()) ) { s = END; }
+                   	if ( (synpred99_vamsCSharp3()) ) { s = 14; }
 
-                   	else if ( (synpred100_vamsCSharp3()) ) { s = BLOCK; }
+                   	else if ( (synpred100_vamsCSharp3()) ) { s = 15; }
 
                    	 
                    	input.Seek(index52_11);
@@ -227,9 +227,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index91_0 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred141_vamsCSharp3()) ) { s = NEW; }
+                   	if ( (synpred141_vamsCSharp3()) ) { s = 11; }
 
-                   	else if ( (true) ) { s = OF; }
+                   	else if ( (true) ) { s = 12; }
 
                    	 
                    	input.Seek(index91_0);
@@ -241,9 +241,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index91_1 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred141_vamsCSharp3()) ) { s = NEW; }
+                   	if ( (synpred141_vamsCSharp3()) ) { s = 11; }
 
-                   	else if ( (true) ) { s = OF; }
+                   	else if ( (true) ) { s = 12; }
 
                    	 
                    	input.Seek(index91_1);
@@ -345,9 +345,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_1 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_1);
@@ -359,9 +359,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_2 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_2);
@@ -373,9 +373,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_3 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_3);
@@ -387,9 +387,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_4 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_4);
@@ -401,9 +401,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_5 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_5);
@@ -415,9 +415,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_6 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_6);
@@ -429,9 +429,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_7 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_7);
@@ -443,9 +443,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_8 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_8);
@@ -457,9 +457,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_9 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_9);
@@ -471,9 +471,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_10 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_10);
@@ -485,9 +485,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index92_11 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred142_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred142_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index92_11);
@@ -517,9 +517,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index100_1 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred171_vamsCSharp3()) ) { s = ATTRIBUTE; }
+                   	if ( (synpred171_vamsCSharp3()) ) { s = 22; }
 
-                   	else if ( (synpred172_vamsCSharp3()) ) { s = RANGETOK; }
+                   	else if ( (synpred172_vamsCSharp3()) ) { s = 23; }
 
                    	 
                    	input.Seek(index100_1);
@@ -531,9 +531,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index100_2 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred171_vamsCSharp3()) ) { s = ATTRIBUTE; }
+                   	if ( (synpred171_vamsCSharp3()) ) { s = 22; }
 
-                   	else if ( (synpred172_vamsCSharp3()) ) { s = RANGETOK; }
+                   	else if ( (synpred172_vamsCSharp3()) ) { s = 23; }
 
                    	 
                    	input.Seek(index100_2);
@@ -545,9 +545,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index100_3 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred171_vamsCSharp3()) ) { s = ATTRIBUTE; }
+                   	if ( (synpred171_vamsCSharp3()) ) { s = 22; }
 
-                   	else if ( (synpred172_vamsCSharp3()) ) { s = RANGETOK; }
+                   	else if ( (synpred172_vamsCSharp3()) ) { s = 23; }
 
                    	 
                    	input.Seek(index100_3);
@@ -559,9 +559,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index100_4 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred171_vamsCSharp3()) ) { s = ATTRIBUTE; }
+                   	if ( (synpred171_vamsCSharp3()) ) { s = 22; }
 
-                   	else if ( (synpred172_vamsCSharp3()) ) { s = RANGETOK; }
+                   	else if ( (synpred172_vamsCSharp3()) ) { s = 23; }
 
                    	 
                    	input.Seek(index100_4);
@@ -576,9 +576,9 @@ public partial class vamsCSharp3Parser : Parser
                    	// This state chooses between a different pair of predicates than the cases
                    	// before it. The two cases below it are likewise independent of each other and
                    	// of the cases above.
-                   	if ( (synpred180_vamsCSharp3()) ) { s = USE; }
+                   	if ( (synpred180_vamsCSharp3()) ) { s = 24; }
 
-                   	else if ( (synpred181_vamsCSharp3()) ) { s = FOR; }
+                   	else if ( (synpred181_vamsCSharp3()) ) { s = 25; }
 
                    	 
                    	input.Seek(index100_5);
@@ -590,9 +590,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index100_7 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred185_vamsCSharp3()) ) { s = SHARED; }
+                   	if ( (synpred185_vamsCSharp3()) ) { s = 26; }
 
-                   	else if ( (synpred186_vamsCSharp3()) ) { s = VARIABLE; }
+                   	else if ( (synpred186_vamsCSharp3()) ) { s = 27; }
 
                    	 
                    	input.Seek(index100_7);
@@ -623,9 +623,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_0 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_0);
@@ -637,9 +637,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_1 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_1);
@@ -651,9 +651,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_2 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_2);
@@ -665,9 +665,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_3 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_3);
@@ -679,9 +679,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_4 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_4);
@@ -693,9 +693,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_5 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_5);
@@ -707,9 +707,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_6 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_6);
@@ -721,9 +721,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_7 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_7);
@@ -735,9 +735,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_8 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_8);
@@ -749,9 +749,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_9 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_9);
@@ -763,9 +763,9 @@ public partial class vamsCSharp3Parser : Parser
                    	int index136_10 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred234_vamsCSharp3()) ) { s = OF; }
+                   	if ( (synpred234_vamsCSharp3()) ) { s = 12; }
 
-                   	else if ( (true) ) { s = BEGIN; }
+                   	else if ( (true) ) { s = 13; }
 
                    	 
                    	input.Seek(index136_10);

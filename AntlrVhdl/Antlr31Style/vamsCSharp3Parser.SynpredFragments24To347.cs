@@ -201,7 +201,7 @@ public partial class vamsCSharp3Parser : Parser
 			// can go on to the next alternative.
 			if ( state.backtracking > 0 ) {state.failed = true; return ;}
 			NoViableAltException nvae_d171s0 =
-				new NoViableAltException("", T_scalar_type_definition, 0, input);
+				new NoViableAltException("", 297, 0, input);
 
 			throw nvae_d171s0;
 		}
@@ -999,7 +999,7 @@ public partial class vamsCSharp3Parser : Parser
 			{
 				if (state.backtracking > 0) {state.failed = true; return ;}
 				NoViableAltException nvae_d243s0 =
-					new NoViableAltException("", T_simultaneous_if_statement, 0, input);
+					new NoViableAltException("", 308, 0, input);
 
 				throw nvae_d243s0;
 			}
@@ -1237,7 +1237,7 @@ public partial class vamsCSharp3Parser : Parser
 					// fails instead of throwing.
 					if (state.backtracking > 0) {state.failed = true; return ;}
 					NoViableAltException nvae_d258s2 =
-						new NoViableAltException("", T_step_limit_specification, 2, input);
+						new NoViableAltException("", 324, 2, input);
 
 					throw nvae_d258s2;
 				}
@@ -1276,7 +1276,7 @@ public partial class vamsCSharp3Parser : Parser
 				// backtracking is zero.
 				if (state.backtracking > 0) {state.failed = true; return ;}
 				NoViableAltException nvae_d258s0 =
-					new NoViableAltException("", T_step_limit_specification, 0, input);
+					new NoViableAltException("", 324, 0, input);
 
 				throw nvae_d258s0;
 			}
