@@ -340,10 +340,10 @@ namespace Antlr.Vhdl
             // This must run before the first token is requested, because token prediction goes
             // through dfa20; a constructor that skipped it would leave dfa20 null.
             InitializeCyclicDFAs();
-            // The memo table gets one slot per rule index below T_parameter_specification (159);
+            // The memo table gets one slot per rule index below 159;
             // each slot holds that rule's remembered outcomes during backtracking, so any rule
             // index used for memoizing must stay under that count.
-            ruleMemo = new IDictionary[T_parameter_specification];
+            ruleMemo = new IDictionary[159];
         }
 
         override public string GrammarFileName
