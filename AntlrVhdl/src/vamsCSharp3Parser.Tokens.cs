@@ -1,7 +1,7 @@
-// Not generated: the token types the parser uses but the parser files do not declare,
-// and tokenNames. Keywords and T_ 4..169 have the lexer's values; the lexer's punctuation and
-// literals 170..216 are the parser's 350..396. T_ types keep a value an Antlr31Style file outside the build
-// gives; the others have distinct unused values in 170..349 (in name order), except T_term, 335:
+// Not generated: the token types the parser uses but the parser files do not declare, and
+// tokenNames. Keywords, T_ 4..169 and the punctuation and literals 350..396 have the lexer's
+// values. T_ types keep a value an Antlr31Style file outside the build gives; the others have
+// distinct unused values in 170..349 (in name order), except T_term, 335:
 // GrammarTreeToString.ToMyString2 expects 335 as the parenthesised child of a T_name, a(1) giving
 // ^(T_name a ( ^(T_term ..) )).
 namespace Antlr.Vhdl
