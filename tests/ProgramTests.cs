@@ -108,6 +108,17 @@ public class ProgramTests
 			tabs.SelectedTab = shortName;
 			Field<ToolStripMenuItem>(window, "parseToolStripMenuItem").PerformClick();
 			Assert.Contains("<Path>pair.u2</Path>", File.ReadAllText(Path.Combine(folder, "copy.xhdl")));
+
+			// A tab with unsaved edits, or a new one, is not converted, so nothing is written.
+			File.Delete(Path.Combine(folder, "copy.xhdl"));
+			shortName.Text = "copy.vhd*";
+			tabs.SelectedTab = shortName;
+			Field<ToolStripMenuItem>(window, "parseToolStripMenuItem").PerformClick();
+			Field<ToolStripMenuItem>(window, "vHDLSourceToolStripMenuItem").PerformClick();
+			Field<ToolStripMenuItem>(window, "parseToolStripMenuItem").PerformClick();
+			Assert.Equal("Untitled-VHDL.vhdl*", tabs.SelectedTab.Text);
+			Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(folder), Path.GetFileName(folder) + "*.xhdl"));
+			Assert.False(File.Exists(Path.Combine(folder, "copy.xhdl")));
 		}
 	}
 }

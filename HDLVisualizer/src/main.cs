@@ -450,7 +450,8 @@ namespace HDLVisualizer
 		private void parseToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// The source kind comes from the end of the tab text: 'l' for .vhdl, ".vhd" for .vhd and
-			// 'v' for .v. The parsers read the file from disk, so unsaved edits are not included.
+			// 'v' for .v. The parsers read the file from disk, so a tab whose title ends in '*'
+			// (unsaved edits) matches none of them and nothing is written.
 			if (SourceFiles.SelectedTab.Text[SourceFiles.SelectedTab.Text.Length - 1] == 'l' || SourceFiles.SelectedTab.Text.EndsWith(".vhd"))
 			{
 				VHDLToXML Parser = new VHDLToXML();
@@ -465,16 +466,19 @@ namespace HDLVisualizer
 				}
 				XMLProject = Parser.GenerateXML2();
 			}
-			if (SourceFiles.SelectedTab.Text[SourceFiles.SelectedTab.Text.Length - 1] == 'v')
+			else if (SourceFiles.SelectedTab.Text[SourceFiles.SelectedTab.Text.Length - 1] == 'v')
 			{
 				Verilog2XML Parser = new Verilog2XML();
 				Parser.AddVerilogFile(SourceFiles.SelectedTab.Name);
 				Parser.Parse();
 				XMLProject = Parser.GenerateXVerilogXML();
 			}
+			else
+				return;
 			// The .xhdl is written next to the source. Example: Name "C:\hdl\adder.vhdl" and Text
 			// "adder.vhdl" give "C:\hdl\" + "adder.xhdl". This relies on Text being exactly the
-			// end of Name, so the tab must carry no '*'.
+			// end of Name; a tab with '*' (edited or never saved) matched no branch above and has
+			// already returned.
 			string sourcePath = SourceFiles.SelectedTab.Name;
 			string tabText = SourceFiles.SelectedTab.Text;
 			string xhdlPath;
@@ -484,8 +488,6 @@ namespace HDLVisualizer
 			string xhdlFileName = trimmedName.Substring(0, pos);
 			xhdlFileName = xhdlFileName + ".xhdl";
 			xhdlPath = xhdlPath + xhdlFileName;
-			// If neither parser branch ran, XMLProject still holds the previous result or the
-			// empty initial document.
 			XMLProject.Save(xhdlPath);
 			StreamReader xhdlStream = new StreamReader(xhdlPath);
 			TabPage xhdlTabPage = new TabPage();
