@@ -60,6 +60,19 @@ endmodule"));
                              "din bit_vector din@top.u_mid a@top.u_mid.u_and", "dout bit_vector dout@top.u_mid z@top.u_mid.u_inv" },
             Of(d, "Signal", s => s.Element("Name").Value + " " + s.Element("DataType").Value + string.Concat(
                 s.Descendants("Map").Select(m => " " + m.Element("Portname").Value + "@" + m.Element("ModulePath").Value))));
+
+        // A two-bit slice, named or positional, covers both bits that the later one-bit hookups take.
+        v = new Verilog2XML();
+        v.AddVerilogFile(Write("s.v", @"module two (a, y); input [1:0] a; output y; endmodule
+module one (b, y); input b; output y; endmodule
+module mid (q); output q; wire [3:0] w, v;
+  two n1 (.a(w[1:0])); one n2 (.b(w[0])); one n3 (.b(w[1]));
+  two p1 (v[1:0]); one p2 (v[0]); one p3 (v[1]);
+endmodule
+module top (q); output q; mid u_mid (.q(q)); endmodule"));
+        v.Parse();
+        Assert.Equal(new[] { "w n1 n2 n3", "v p1 p2 p3" }, Of(v.GenerateXVerilogXML(), "Signal", s => s.Element("Name").Value + string.Concat(
+            s.Descendants("ModulePath").Select(m => " " + m.Value.Substring(10)))).Take(2));
     }
 
     [Fact]

@@ -142,9 +142,9 @@ namespace VerilogToXML
                    tree.GetChild(index + 7).Type == VerilogParser.NUMBER &&
                    tmpPortConnection.NetBitList.Capacity >= (Convert.ToInt32(tree.GetChild(index + 7).Text) - Convert.ToInt32(tree.GetChild(index + 5).Text))) 
                {
-                   // Marks |b - a| bits from bit 0 on both sides, e.g. [3:0] marks bits 0 to 2;
+                   // Marks |b - a| + 1 bits from bit 0 on both sides, e.g. [3:0] marks bits 0 to 3;
                    // the subscript offset is ignored.
-                   for (int i = 0; i < Math.Abs(Convert.ToInt32(tree.GetChild(index + 7).Text) - Convert.ToInt32(tree.GetChild(index + 5).Text)); i++)
+                   for (int i = 0; i <= Math.Abs(Convert.ToInt32(tree.GetChild(index + 7).Text) - Convert.ToInt32(tree.GetChild(index + 5).Text)); i++)
                    {
                        tmpPortConnection.NetBitList[i] = true;
                        tmpPortConnection.PortBitList[i] = true;
@@ -262,7 +262,7 @@ namespace VerilogToXML
                          tree.GetChild(index + 5).Type == VerilogParser.R_SQUARE && 
                          tmpPortConnection.NetBitList.Capacity >= (Convert.ToInt32(tree.GetChild(index + 4).Text) - Convert.ToInt32(tree.GetChild(index + 2).Text)))
                 {
-                    for (int i = 0; i < Math.Abs(Convert.ToInt32(tree.GetChild(index + 4).Text) - Convert.ToInt32(tree.GetChild(index + 2).Text)); i++)
+                    for (int i = 0; i <= Math.Abs(Convert.ToInt32(tree.GetChild(index + 4).Text) - Convert.ToInt32(tree.GetChild(index + 2).Text)); i++)
                     {
                         tmpPortConnection.NetBitList[i] = true;
                         tmpPortConnection.PortBitList[i] = true;
